@@ -114,13 +114,6 @@ namespace Torritix.GalveVex.TelemetryData {
     [pbr::OriginalName("Continuous")] Continuous = 2,
   }
 
-  public enum USBVersion {
-    [pbr::OriginalName("USB_Unknown")] UsbUnknown = 0,
-    [pbr::OriginalName("USB_1_0")] Usb10 = 1,
-    [pbr::OriginalName("USB_2_0")] Usb20 = 2,
-    [pbr::OriginalName("USB_3_0")] Usb30 = 3,
-  }
-
   public enum CableName {
     [pbr::OriginalName("CableNameReserved")] Reserved = 0,
     [pbr::OriginalName("CableNamePowerSupply")] PowerSupply = 1,

@@ -105,59 +105,6 @@ namespace Torritix.GalveVex.TelemetryData
         }
         #endregion
     }
-
-    #region Enums
-    public enum SignalType
-    {
-        SignalTypeUnknown = 0,
-        Analog = 1,
-        Digital = 2,
-    }
-
-    public enum ColorEncodingFormat
-    {
-        ColorEncodingFormatUnknown = 0,
-        MonochromeGrayscaleDisplay = 1,
-        RGBColoredDisplay = 2,
-        NonRgbColoredDisplay = 3,
-        DisplayTypeUndefined = 4,
-        RGB444 = 11,
-        RGB444YCrCb444 = 12,
-        RGB444CrCb422 = 13,
-        RGB444YCrCb444YCrCb422 = 14,
-    }
-
-    public enum DviStandardSupport
-    {
-        DviStandardSupportUnknown = 0,
-        DviIsNotDefined = 1,
-        DviIsSupported = 2,
-        HDMI_aIsSupported = 3,
-        HDMI_bIsSupported = 4,
-        MDDIIsSupported = 5,
-        DisplayPortIsSupported = 6,
-    }
-
-    public enum ColorBitDepth
-    {
-        ColorBitDepthUnknown = 0,
-        IsNotDefined = 1,
-        SixBitsPerPrimaryColor = 2,
-        EightBitsPerPrimaryColor = 3,
-        TenBitsPerPrimaryColor = 4,
-        TwelveBitsPerPrimaryColor = 5,
-        FourteenBitsPerPrimaryColor = 6,
-        SixteenBitsPerPrimaryColor = 7,
-    }
-
-    public enum DisplayFrequencyType
-    {
-        DisplayFrequencyTypeUnknown = 0,
-        NonContinous = 1,
-        Continous = 2,
-    }
-
-    #endregion
 }
 
 #endregion Designer generated code

@@ -15,6 +15,30 @@ namespace Torritix.GalveVex.TelemetryData {
     [pbr::OriginalName("WirelessWAN")] WirelessWan = 4,
   }
 
+  /// <summary>Holder for reflection information generated from PowerStatus.proto</summary>
+  public static class PowerStatusReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for PowerStatus.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static PowerStatusReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChFQb3dlclN0YXR1cy5wcm90bxIaRGVsbC5UZWNoSHViLlRlbGVtZXRyeURh",
+            "dGEqSgoLUG93ZXJTdGF0dXMSFgoSVW5rbm93blBvd2VyU3RhdHVzEAASFAoQ",
+            "QWRhcHRlckNvbm5lY3RlZBABEg0KCU9uQmF0dGVyeRACYgZwcm90bzM="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Torritix.GalveVex.TelemetryData.PowerStatus), }, null, null));
+    }
+    #endregion
+
+  }
+
   #region Enums
   public enum DimmFormFactor {
     [pbr::OriginalName("FormFactorUnspecified")] FormFactorUnspecified = 0,

@@ -343,7 +343,7 @@ namespace Torritix.GalveVex.TelemetryData {
     /// 21 - field number
     /// </summary>
     public const int ChargeStatusFieldNumber = 21;
-    private global::Torritix.GalveVex.TelemetryData.PowerStatus chargeStatus_ = global::Torritix.GalveVex.TelemetryData.PowerStatus.Invalid;
+    private global::Torritix.GalveVex.TelemetryData.PowerStatus chargeStatus_ = global::Torritix.GalveVex.TelemetryData.PowerStatus.UnknownPowerStatus;
 
     public global::Torritix.GalveVex.TelemetryData.PowerStatus ChargeStatus {
       get { return chargeStatus_; }
@@ -572,7 +572,7 @@ namespace Torritix.GalveVex.TelemetryData {
       if (eppid_ != null) hash ^= Eppid.GetHashCode();
       if (description_ != null) hash ^= Description.GetHashCode();
       if (temperatureInKelvin_ != null) hash ^= TemperatureInKelvin.GetHashCode();
-      if (ChargeStatus != global::Torritix.GalveVex.TelemetryData.PowerStatus.Invalid) hash ^= ChargeStatus.GetHashCode();
+      if (ChargeStatus != global::Torritix.GalveVex.TelemetryData.PowerStatus.UnknownPowerStatus) hash ^= ChargeStatus.GetHashCode();
       if (voltageInmV_ != null) hash ^= VoltageInmV.GetHashCode();
       if (currentInmA_ != null) hash ^= CurrentInmA.GetHashCode();
       if (currentChargePercentage_ != null) hash ^= CurrentChargePercentage.GetHashCode();
@@ -659,7 +659,7 @@ namespace Torritix.GalveVex.TelemetryData {
       if (temperatureInKelvin_ != null) {
         _single_temperatureInKelvin_codec.WriteTagAndValue(ref output, TemperatureInKelvin);
       }
-      if (ChargeStatus != global::Torritix.GalveVex.TelemetryData.PowerStatus.Invalid) {
+      if (ChargeStatus != global::Torritix.GalveVex.TelemetryData.PowerStatus.UnknownPowerStatus) {
         output.WriteRawTag(168, 1);
         output.WriteEnum((int) ChargeStatus);
       }
@@ -763,7 +763,7 @@ namespace Torritix.GalveVex.TelemetryData {
       if (temperatureInKelvin_ != null) {
         size += _single_temperatureInKelvin_codec.CalculateSizeWithTag(TemperatureInKelvin);
       }
-      if (ChargeStatus != global::Torritix.GalveVex.TelemetryData.PowerStatus.Invalid) {
+      if (ChargeStatus != global::Torritix.GalveVex.TelemetryData.PowerStatus.UnknownPowerStatus) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) ChargeStatus);
       }
       if (voltageInmV_ != null) {
@@ -904,7 +904,7 @@ namespace Torritix.GalveVex.TelemetryData {
           TemperatureInKelvin = other.TemperatureInKelvin;
         }
       }
-      if (other.ChargeStatus != global::Torritix.GalveVex.TelemetryData.PowerStatus.Invalid) {
+      if (other.ChargeStatus != global::Torritix.GalveVex.TelemetryData.PowerStatus.UnknownPowerStatus) {
         ChargeStatus = other.ChargeStatus;
       }
       if (other.voltageInmV_ != null) {

@@ -7,6 +7,48 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Torritix.GalveVex.TelemetryData {
 
+  /// <summary>Holder for reflection information generated from TouchPadDeviceInfo.proto</summary>
+  public static class TouchPadDeviceInfoReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for TouchPadDeviceInfo.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static TouchPadDeviceInfoReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChhUb3VjaFBhZERldmljZUluZm8ucHJvdG8SGkRlbGwuVGVjaEh1Yi5UZWxl",
+            "bWV0cnlEYXRhGh5nb29nbGUvcHJvdG9idWYvd3JhcHBlcnMucHJvdG8aH2dv",
+            "b2dsZS9wcm90b2J1Zi90aW1lc3RhbXAucHJvdG8ixgUKElRvdWNoUGFkRGV2",
+            "aWNlSW5mbxIwCgROYW1lGAEgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmlu",
+            "Z1ZhbHVlUgROYW1lEj4KC0Rlc2NyaXB0aW9uGAIgASgLMhwuZ29vZ2xlLnBy",
+            "b3RvYnVmLlN0cmluZ1ZhbHVlUgtEZXNjcmlwdGlvbhJIChBEZXZpY2VJbnN0",
+            "YW5jZUlkGAMgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlUhBE",
+            "ZXZpY2VJbnN0YW5jZUlkEkIKDURyaXZlclZlcnNpb24YBCABKAsyHC5nb29n",
+            "bGUucHJvdG9idWYuU3RyaW5nVmFsdWVSDURyaXZlclZlcnNpb24SRAoORHJp",
+            "dmVyUHJvdmlkZXIYBSABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFs",
+            "dWVSDkRyaXZlclByb3ZpZGVyEjoKCkRyaXZlckRhdGUYBiABKAsyGi5nb29n",
+            "bGUucHJvdG9idWYuVGltZXN0YW1wUgpEcml2ZXJEYXRlEjwKCkhhcmR3YXJl",
+            "SWQYByABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWVSCkhhcmR3",
+            "YXJlSWQSNgoHSW5mTmFtZRgIIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJp",
+            "bmdWYWx1ZVIHSW5mTmFtZRJACgxNYW51ZmFjdHVyZXIYCSABKAsyHC5nb29n",
+            "bGUucHJvdG9idWYuU3RyaW5nVmFsdWVSDE1hbnVmYWN0dXJlchI4CghWZW5k",
+            "b3JJZBgKIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZVIIVmVu",
+            "ZG9ySWQSPAoKQ2FwYWJpbGl0eRgLIAMoCzIcLmdvb2dsZS5wcm90b2J1Zi5T",
+            "dHJpbmdWYWx1ZVIKQ2FwYWJpbGl0eWIGcHJvdG8z"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torritix.GalveVex.TelemetryData.TouchPadDeviceInfo), global::Torritix.GalveVex.TelemetryData.TouchPadDeviceInfo.Parser, new[]{ "Name", "Description", "DeviceInstanceId", "DriverVersion", "DriverProvider", "DriverDate", "HardwareId", "InfName", "Manufacturer", "VendorId", "Capability" }, null, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
+
   /// <summary>
   /// Touch pad Device Information
   /// </summary>
@@ -63,7 +105,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "Name" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int NameFieldNumber = 1;
     private string name_;
@@ -80,7 +121,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "Description" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int DescriptionFieldNumber = 2;
     private string description_;
@@ -97,7 +137,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "DeviceInstanceId" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int DeviceInstanceIdFieldNumber = 3;
     private string deviceInstanceId_;
@@ -111,7 +150,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "DriverVersion" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int DriverVersionFieldNumber = 4;
     private string driverVersion_;
@@ -125,7 +163,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "DriverProvider" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int DriverProviderFieldNumber = 5;
     private string driverProvider_;
@@ -139,7 +176,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "DriverDate" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int DriverDateFieldNumber = 6;
     private global::Google.Protobuf.WellKnownTypes.Timestamp driverDate_;
@@ -153,7 +189,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "HardwareId" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int HardwareIdFieldNumber = 7;
     private string hardwareId_;
@@ -167,7 +202,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "InfName" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int InfNameFieldNumber = 8;
     private string infName_;
@@ -184,7 +218,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "Manufacturer" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int ManufacturerFieldNumber = 9;
     private string manufacturer_;
@@ -198,7 +231,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "VendorId" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int VendorIdFieldNumber = 10;
     private string vendorId_;
@@ -212,7 +244,6 @@ namespace Torritix.GalveVex.TelemetryData {
     }
 
     /// <summary>Field number for the "Capability" field.</summary>
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.Runtime.CompilerServices.CompilerGenerated]
     public const int CapabilityFieldNumber = 11;
     private static readonly pb::FieldCodec<string> _repeated_capability_codec

@@ -6,6 +6,41 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Torritix.GalveVex.TelemetryData {
+/// <summary>Holder for reflection information generated from AFXLEDDeviceInfo.proto</summary>
+public static class AFXLEDDeviceInfoReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for AFXLEDDeviceInfo.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static AFXLEDDeviceInfoReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "ChZBRlhMRUREZXZpY2VJbmZvLnByb3RvEhpEZWxsLlRlY2hIdWIuVGVsZW1l",
+          "dHJ5RGF0YRoeZ29vZ2xlL3Byb3RvYnVmL3dyYXBwZXJzLnByb3RvIroDChBB",
+          "RlhMRUREZXZpY2VJbmZvEjAKBE5hbWUYASABKAsyHC5nb29nbGUucHJvdG9i",
+          "dWYuU3RyaW5nVmFsdWVSBE5hbWUSOAoIRGV2aWNlSUQYAiABKAsyHC5nb29n",
+          "bGUucHJvdG9idWYuU3RyaW5nVmFsdWVSCERldmljZUlEEjoKCUZXVmVyc2lv",
+          "bhgDIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZVIJRldWZXJz",
+          "aW9uEkoKEU1heEFuaW1hdGlvbkNvdW50GAQgASgLMhwuZ29vZ2xlLnByb3Rv",
+          "YnVmLlN0cmluZ1ZhbHVlUhFNYXhBbmltYXRpb25Db3VudBI4CghMZWRDb3Vu",
+          "dBgFIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZVIITGVkQ291",
+          "bnQSOAoIU3lzdGVtSUQYBiABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5n",
+          "VmFsdWVSCFN5c3RlbUlEEj4KC0Rlc2NyaXB0aW9uGAcgASgLMhwuZ29vZ2xl",
+          "LnByb3RvYnVmLlN0cmluZ1ZhbHVlUgtEZXNjcmlwdGlvbmIGcHJvdG8z"));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::Torritix.GalveVex.TelemetryData.AFXLEDDeviceInfo), global::Torritix.GalveVex.TelemetryData.AFXLEDDeviceInfo.Parser, new[]{ "Name", "DeviceID", "FWVersion", "MaxAnimationCount", "LedCount", "SystemID", "Description" }, null, null, null, null)
+        }));
+  }
+  #endregion
+
+}
+
 #region Messages
 public sealed class AFXLEDDeviceInfo : pb::IMessage<AFXLEDDeviceInfo>
     , global::System.IEquatable<AFXLEDDeviceInfo>

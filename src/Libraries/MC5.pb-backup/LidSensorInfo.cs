@@ -10,6 +10,51 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace Torritix.GalveVex.TelemetryData
 {
+ /// <summary>Holder for reflection information generated from LidSensorInfo.proto</summary>
+ public static class LidSensorInfoReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for LidSensorInfo.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+   get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static LidSensorInfoReflection() {
+   byte[] descriptorData = global::System.Convert.FromBase64String(
+     string.Concat(
+      "ChNMaWRTZW5zb3JJbmZvLnByb3RvEhpEZWxsLlRlY2hIdWIuVGVsZW1ldHJ5",
+      "RGF0YRoeZ29vZ2xlL3Byb3RvYnVmL3dyYXBwZXJzLnByb3RvGh9nb29nbGUv",
+      "cHJvdG9idWYvdGltZXN0YW1wLnByb3RvIr0GCg1MaWRTZW5zb3JJbmZvEjAK",
+      "BG5hbWUYASABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWVSBG5h",
+      "bWUSOQoKaXNfcHJlc2VudBgCIAEoCzIaLmdvb2dsZS5wcm90b2J1Zi5Cb29s",
+      "VmFsdWVSCWlzUHJlc2VudBI4CghkZXZpY2VJRBgDIAEoCzIcLmdvb2dsZS5w",
+      "cm90b2J1Zi5TdHJpbmdWYWx1ZVIIZGV2aWNlSUQSPgoLZGVzY3JpcHRpb24Y",
+      "BCABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWVSC2Rlc2NyaXB0",
+      "aW9uEjwKCmVudW1lcmF0b3IYBSABKAsyHC5nb29nbGUucHJvdG9idWYuU3Ry",
+      "aW5nVmFsdWVSCmVudW1lcmF0b3ISQAoMbWFudWZhY3R1cmVyGAYgASgLMhwu",
+      "Z29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlUgxtYW51ZmFjdHVyZXISLgoD",
+      "cERPGAcgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlUgNwRE8S",
+      "OQoJcG5QX2NsYXNzGAggASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1Zh",
+      "bHVlUghwblBDbGFzcxJDCg5kcml2ZXJfdmVyc2lvbhgJIAEoCzIcLmdvb2ds",
+      "ZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZVINZHJpdmVyVmVyc2lvbhJPChZkcml2",
+      "ZXJfZGF0ZV90aW1lX3N0YW1wGAogASgLMhouZ29vZ2xlLnByb3RvYnVmLlRp",
+      "bWVzdGFtcFITZHJpdmVyRGF0ZVRpbWVTdGFtcBJFCg9kcml2ZXJfcHJvdmlk",
+      "ZXIYCyABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWVSDmRyaXZl",
+      "clByb3ZpZGVyEjwKCmNhcGFiaWxpdHkYDCADKAsyHC5nb29nbGUucHJvdG9i",
+      "dWYuU3RyaW5nVmFsdWVSCmNhcGFiaWxpdHkSPwoMaGFyZHdhcmVfaWRzGA0g",
+      "AygLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlUgtoYXJkd2FyZUlk",
+      "c2IGcHJvdG8z"));
+   descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+     new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, },
+     new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+      new pbr::GeneratedClrTypeInfo(typeof(global::Torritix.GalveVex.TelemetryData.LidSensorInfo), global::Torritix.GalveVex.TelemetryData.LidSensorInfo.Parser, new[]{ "Name", "IsPresent", "DeviceID", "Description", "Enumerator", "Manufacturer", "PDO", "PnPClass", "DriverVersion", "DriverDateTimeStamp", "DriverProvider", "Capability", "HardwareIds" }, null, null, null, null)
+     }));
+  }
+  #endregion
+
+ }
+
  public sealed class LidSensorInfo : pb::IMessage<LidSensorInfo>
      , pb::IBufferMessage
  {

@@ -7,6 +7,61 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 using wkt = global::Google.Protobuf.WellKnownTypes;
 namespace Torritix.GalveVex.TelemetryData {
+  /// <summary>Holder for reflection information generated from TPMDeviceInfo.proto</summary>
+  public static class TPMDeviceInfoReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for TPMDeviceInfo.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static TPMDeviceInfoReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChNUUE1EZXZpY2VJbmZvLnByb3RvEhpEZWxsLlRlY2hIdWIuVGVsZW1ldHJ5",
+            "RGF0YRoeZ29vZ2xlL3Byb3RvYnVmL3dyYXBwZXJzLnByb3RvGh9nb29nbGUv",
+            "cHJvdG9idWYvdGltZXN0YW1wLnByb3RvIpAKCg1UUE1EZXZpY2VJbmZvEkAK",
+            "DG1hbnVmYWN0dXJlchgBIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdW",
+            "YWx1ZVIMbWFudWZhY3R1cmVyEjQKBmZhbWlseRgCIAEoCzIcLmdvb2dsZS5w",
+            "cm90b2J1Zi5TdHJpbmdWYWx1ZVIGZmFtaWx5EjEKBWxldmVsGAMgASgLMhsu",
+            "Z29vZ2xlLnByb3RvYnVmLkludDMyVmFsdWVSBWxldmVsEj4KC2Rlc2NyaXB0",
+            "aW9uGAQgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlUgtkZXNj",
+            "cmlwdGlvbhJGCg9maXJtd2FyZVZlcnNpb24YBSABKAsyHC5nb29nbGUucHJv",
+            "dG9idWYuU3RyaW5nVmFsdWVSD2Zpcm13YXJlVmVyc2lvbhJWChdtYW51ZmFj",
+            "dHVyZXJWZXJzaW9uSW5mbxgGIAEoCzIcLmdvb2dsZS5wcm90b2J1Zi5TdHJp",
+            "bmdWYWx1ZVIXbWFudWZhY3R1cmVyVmVyc2lvbkluZm8SRAoObWFudWZhY3R1",
+            "cmVySWQYByABKAsyHC5nb29nbGUucHJvdG9idWYuVUludDMyVmFsdWVSDm1h",
+            "bnVmYWN0dXJlcklkElIKFXNwZWNpZmljYXRpb25SZXZpc2lvbhgIIAEoCzIc",
+            "Lmdvb2dsZS5wcm90b2J1Zi5TdHJpbmdWYWx1ZVIVc3BlY2lmaWNhdGlvblJl",
+            "dmlzaW9uEjAKBG5hbWUYCSABKAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5n",
+            "VmFsdWVSBG5hbWUSPAoKaGFyZHdhcmVJZBgKIAEoCzIcLmdvb2dsZS5wcm90",
+            "b2J1Zi5TdHJpbmdWYWx1ZVIKaGFyZHdhcmVJZBJIChBkZXZpY2VJbnN0YW5j",
+            "ZUlkGAsgASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlUhBkZXZp",
+            "Y2VJbnN0YW5jZUlkEjwKCnZlbmRvck5hbWUYDCABKAsyHC5nb29nbGUucHJv",
+            "dG9idWYuU3RyaW5nVmFsdWVSCnZlbmRvck5hbWUSOAoIUE5QQ2xhc3MYDSAB",
+            "KAsyHC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWVSCFBOUENsYXNzEjgK",
+            "CWlzUHJlc2VudBgOIAEoCzIaLmdvb2dsZS5wcm90b2J1Zi5Cb29sVmFsdWVS",
+            "CWlzUHJlc2VudBI2CgdzZXJ2aWNlGA8gASgLMhwuZ29vZ2xlLnByb3RvYnVm",
+            "LlN0cmluZ1ZhbHVlUgdzZXJ2aWNlEkIKDWRyaXZlclZlcnNpb24YECABKAsy",
+            "HC5nb29nbGUucHJvdG9idWYuU3RyaW5nVmFsdWVSDWRyaXZlclZlcnNpb24S",
+            "RAoOZHJpdmVyUHJvdmlkZXIYESABKAsyHC5nb29nbGUucHJvdG9idWYuU3Ry",
+            "aW5nVmFsdWVSDmRyaXZlclByb3ZpZGVyEi4KBGRhdGUYEiABKAsyGi5nb29n",
+            "bGUucHJvdG9idWYuVGltZXN0YW1wUgRkYXRlEj4KC2RldmljZUJ1c0lEGBMg",
+            "ASgLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmluZ1ZhbHVlUgtkZXZpY2VCdXNJ",
+            "RBI8CgpjYXBhYmlsaXR5GBQgAygLMhwuZ29vZ2xlLnByb3RvYnVmLlN0cmlu",
+            "Z1ZhbHVlUgpjYXBhYmlsaXR5YgZwcm90bzM="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Torritix.GalveVex.TelemetryData.TPMDeviceInfo), global::Torritix.GalveVex.TelemetryData.TPMDeviceInfo.Parser, new[]{ "Manufacturer", "Family", "Level", "Description", "FirmwareVersion", "ManufacturerVersionInfo", "ManufacturerId", "SpecificationRevision", "Name", "HardwareId", "DeviceInstanceId", "VendorName", "PNPClass", "IsPresent", "Service", "DriverVersion", "DriverProvider", "Date", "DeviceBusID", "Capability" }, null, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
+
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   [global::System.Runtime.CompilerServices.CompilerGenerated]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

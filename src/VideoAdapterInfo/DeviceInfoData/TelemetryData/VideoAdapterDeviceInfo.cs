@@ -152,6 +152,1273 @@ namespace Torritix.GalveVex.TelemetryData {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed partial class VideoAdapterDeviceInfo : pb::IMessage<VideoAdapterDeviceInfo>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<VideoAdapterDeviceInfo> _parser = new pb::MessageParser<VideoAdapterDeviceInfo>(() => new VideoAdapterDeviceInfo());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<VideoAdapterDeviceInfo> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public VideoAdapterDeviceInfo() {
+    }
+
+    public VideoAdapterDeviceInfo(VideoAdapterDeviceInfo other) : this() {
+      AdapterCompatibility = other.AdapterCompatibility;
+      AdapterDACType = other.AdapterDACType;
+      AdapterRAMInBytes = other.AdapterRAMInBytes;
+      availability_ = other.availability_;
+      Name = other.Name;
+      configManagerErrorCode_ = other.configManagerErrorCode_;
+      CurrentBitsPerPixel = other.CurrentBitsPerPixel;
+      CurrentRefreshRateInHertz = other.CurrentRefreshRateInHertz;
+      CurrentHorizontalResolutionInPixels = other.CurrentHorizontalResolutionInPixels;
+      CurrentNumberOfColors = other.CurrentNumberOfColors;
+      currentScanMode_ = other.currentScanMode_;
+      CurrentVerticalResolutionInPixels = other.CurrentVerticalResolutionInPixels;
+      Description = other.Description;
+      DeviceID = other.DeviceID;
+      ditherType_ = other.ditherType_;
+      driverDate_ = other.driverDate_ != null ? other.driverDate_.Clone() : null;
+      DriverVersion = other.DriverVersion;
+      InfFilename = other.InfFilename;
+      InfSection = other.InfSection;
+      InstalledDisplayDrivers = other.InstalledDisplayDrivers;
+      MaxRefreshRateInHertz = other.MaxRefreshRateInHertz;
+      MinRefreshRateInHertz = other.MinRefreshRateInHertz;
+      Monochrome = other.Monochrome;
+      DeviceInstanceId = other.DeviceInstanceId;
+      Status = other.Status;
+      videoArchitecture_ = other.videoArchitecture_;
+      videoMemoryType_ = other.videoMemoryType_;
+      VideoModeDescription = other.VideoModeDescription;
+      VideoProcessor = other.VideoProcessor;
+      Location = other.Location;
+      Manufacturer = other.Manufacturer;
+      DedicatedVideoMemoryInBytes = other.DedicatedVideoMemoryInBytes;
+      SharedAdapterMemoryInBytes = other.SharedAdapterMemoryInBytes;
+      capability_ = other.capability_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public VideoAdapterDeviceInfo Clone() {
+      return new VideoAdapterDeviceInfo(this);
+    }
+
+    /// <summary>Field number for the "AdapterCompatibility" field.</summary>
+    public const int AdapterCompatibilityFieldNumber = 1;
+    private static readonly pb::FieldCodec<string> _single_adapterCompatibility_codec = pb::FieldCodec.ForClassWrapper<string>(10);
+    private string adapterCompatibility_;
+    public string AdapterCompatibility {
+      get { return adapterCompatibility_; }
+      set {
+        adapterCompatibility_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "AdapterDACType" field.</summary>
+    public const int AdapterDACTypeFieldNumber = 2;
+    private static readonly pb::FieldCodec<string> _single_adapterDACType_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+    private string adapterDACType_;
+    public string AdapterDACType {
+      get { return adapterDACType_; }
+      set {
+        adapterDACType_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "AdapterRAMInBytes" field.</summary>
+    public const int AdapterRAMInBytesFieldNumber = 3;
+    private static readonly pb::FieldCodec<uint?> _single_adapterRAMInBytes_codec = pb::FieldCodec.ForStructWrapper<uint>(26);
+    private uint? adapterRAMInBytes_;
+    public uint? AdapterRAMInBytes {
+      get { return adapterRAMInBytes_; }
+      set {
+        adapterRAMInBytes_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Availability" field.</summary>
+    public const int AvailabilityFieldNumber = 4;
+    private global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoAvailability availability_ = global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoAvailability.ReservedAvailableStatus;
+    public global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoAvailability Availability {
+      get { return availability_; }
+      set {
+        availability_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Name" field.</summary>
+    public const int NameFieldNumber = 5;
+    private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(42);
+    private string name_;
+    public string Name {
+      get { return name_; }
+      set {
+        name_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ConfigManagerErrorCode" field.</summary>
+    public const int ConfigManagerErrorCodeFieldNumber = 6;
+    private global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoConfigManagerErrorCode configManagerErrorCode_ = global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoConfigManagerErrorCode.ReservedErrorCode;
+    public global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoConfigManagerErrorCode ConfigManagerErrorCode {
+      get { return configManagerErrorCode_; }
+      set {
+        configManagerErrorCode_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CurrentBitsPerPixel" field.</summary>
+    public const int CurrentBitsPerPixelFieldNumber = 7;
+    private static readonly pb::FieldCodec<uint?> _single_currentBitsPerPixel_codec = pb::FieldCodec.ForStructWrapper<uint>(58);
+    private uint? currentBitsPerPixel_;
+    public uint? CurrentBitsPerPixel {
+      get { return currentBitsPerPixel_; }
+      set {
+        currentBitsPerPixel_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CurrentRefreshRateInHertz" field.</summary>
+    public const int CurrentRefreshRateInHertzFieldNumber = 8;
+    private static readonly pb::FieldCodec<uint?> _single_currentRefreshRateInHertz_codec = pb::FieldCodec.ForStructWrapper<uint>(66);
+    private uint? currentRefreshRateInHertz_;
+    public uint? CurrentRefreshRateInHertz {
+      get { return currentRefreshRateInHertz_; }
+      set {
+        currentRefreshRateInHertz_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CurrentHorizontalResolutionInPixels" field.</summary>
+    public const int CurrentHorizontalResolutionInPixelsFieldNumber = 9;
+    private static readonly pb::FieldCodec<uint?> _single_currentHorizontalResolutionInPixels_codec = pb::FieldCodec.ForStructWrapper<uint>(74);
+    private uint? currentHorizontalResolutionInPixels_;
+    public uint? CurrentHorizontalResolutionInPixels {
+      get { return currentHorizontalResolutionInPixels_; }
+      set {
+        currentHorizontalResolutionInPixels_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CurrentNumberOfColors" field.</summary>
+    public const int CurrentNumberOfColorsFieldNumber = 10;
+    private static readonly pb::FieldCodec<ulong?> _single_currentNumberOfColors_codec = pb::FieldCodec.ForStructWrapper<ulong>(82);
+    private ulong? currentNumberOfColors_;
+    public ulong? CurrentNumberOfColors {
+      get { return currentNumberOfColors_; }
+      set {
+        currentNumberOfColors_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CurrentScanMode" field.</summary>
+    public const int CurrentScanModeFieldNumber = 11;
+    private global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoScanMode currentScanMode_ = global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoScanMode.ReservedScanMode;
+    public global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoScanMode CurrentScanMode {
+      get { return currentScanMode_; }
+      set {
+        currentScanMode_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CurrentVerticalResolutionInPixels" field.</summary>
+    public const int CurrentVerticalResolutionInPixelsFieldNumber = 12;
+    private static readonly pb::FieldCodec<uint?> _single_currentVerticalResolutionInPixels_codec = pb::FieldCodec.ForStructWrapper<uint>(98);
+    private uint? currentVerticalResolutionInPixels_;
+    public uint? CurrentVerticalResolutionInPixels {
+      get { return currentVerticalResolutionInPixels_; }
+      set {
+        currentVerticalResolutionInPixels_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Description" field.</summary>
+    public const int DescriptionFieldNumber = 13;
+    private static readonly pb::FieldCodec<string> _single_description_codec = pb::FieldCodec.ForClassWrapper<string>(106);
+    private string description_;
+    public string Description {
+      get { return description_; }
+      set {
+        description_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DeviceID" field.</summary>
+    public const int DeviceIDFieldNumber = 14;
+    private static readonly pb::FieldCodec<string> _single_deviceID_codec = pb::FieldCodec.ForClassWrapper<string>(114);
+    private string deviceID_;
+    public string DeviceID {
+      get { return deviceID_; }
+      set {
+        deviceID_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DitherType" field.</summary>
+    public const int DitherTypeFieldNumber = 15;
+    private global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoDitherType ditherType_ = global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoDitherType.ReservedDitherTypes;
+    public global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoDitherType DitherType {
+      get { return ditherType_; }
+      set {
+        ditherType_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DriverDate" field.</summary>
+    public const int DriverDateFieldNumber = 16;
+    private global::Google.Protobuf.WellKnownTypes.Timestamp driverDate_;
+    public global::Google.Protobuf.WellKnownTypes.Timestamp DriverDate {
+      get { return driverDate_; }
+      set {
+        driverDate_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DriverVersion" field.</summary>
+    public const int DriverVersionFieldNumber = 17;
+    private static readonly pb::FieldCodec<string> _single_driverVersion_codec = pb::FieldCodec.ForClassWrapper<string>(138);
+    private string driverVersion_;
+    public string DriverVersion {
+      get { return driverVersion_; }
+      set {
+        driverVersion_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "InfFilename" field.</summary>
+    public const int InfFilenameFieldNumber = 18;
+    private static readonly pb::FieldCodec<string> _single_infFilename_codec = pb::FieldCodec.ForClassWrapper<string>(146);
+    private string infFilename_;
+    public string InfFilename {
+      get { return infFilename_; }
+      set {
+        infFilename_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "InfSection" field.</summary>
+    public const int InfSectionFieldNumber = 19;
+    private static readonly pb::FieldCodec<string> _single_infSection_codec = pb::FieldCodec.ForClassWrapper<string>(154);
+    private string infSection_;
+    public string InfSection {
+      get { return infSection_; }
+      set {
+        infSection_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "InstalledDisplayDrivers" field.</summary>
+    public const int InstalledDisplayDriversFieldNumber = 20;
+    private static readonly pb::FieldCodec<string> _single_installedDisplayDrivers_codec = pb::FieldCodec.ForClassWrapper<string>(162);
+    private string installedDisplayDrivers_;
+    public string InstalledDisplayDrivers {
+      get { return installedDisplayDrivers_; }
+      set {
+        installedDisplayDrivers_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "MaxRefreshRateInHertz" field.</summary>
+    public const int MaxRefreshRateInHertzFieldNumber = 21;
+    private static readonly pb::FieldCodec<uint?> _single_maxRefreshRateInHertz_codec = pb::FieldCodec.ForStructWrapper<uint>(170);
+    private uint? maxRefreshRateInHertz_;
+    public uint? MaxRefreshRateInHertz {
+      get { return maxRefreshRateInHertz_; }
+      set {
+        maxRefreshRateInHertz_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "MinRefreshRateInHertz" field.</summary>
+    public const int MinRefreshRateInHertzFieldNumber = 22;
+    private static readonly pb::FieldCodec<uint?> _single_minRefreshRateInHertz_codec = pb::FieldCodec.ForStructWrapper<uint>(178);
+    private uint? minRefreshRateInHertz_;
+    public uint? MinRefreshRateInHertz {
+      get { return minRefreshRateInHertz_; }
+      set {
+        minRefreshRateInHertz_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Monochrome" field.</summary>
+    public const int MonochromeFieldNumber = 23;
+    private static readonly pb::FieldCodec<bool?> _single_monochrome_codec = pb::FieldCodec.ForStructWrapper<bool>(186);
+    private bool? monochrome_;
+    public bool? Monochrome {
+      get { return monochrome_; }
+      set {
+        monochrome_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DeviceInstanceId" field.</summary>
+    public const int DeviceInstanceIdFieldNumber = 24;
+    private static readonly pb::FieldCodec<string> _single_deviceInstanceId_codec = pb::FieldCodec.ForClassWrapper<string>(194);
+    private string deviceInstanceId_;
+    public string DeviceInstanceId {
+      get { return deviceInstanceId_; }
+      set {
+        deviceInstanceId_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Status" field.</summary>
+    public const int StatusFieldNumber = 25;
+    private static readonly pb::FieldCodec<string> _single_status_codec = pb::FieldCodec.ForClassWrapper<string>(202);
+    private string status_;
+    public string Status {
+      get { return status_; }
+      set {
+        status_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "VideoArchitecture" field.</summary>
+    public const int VideoArchitectureFieldNumber = 26;
+    private global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoArchitectureType videoArchitecture_ = global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoArchitectureType.ReservedArch;
+    public global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoArchitectureType VideoArchitecture {
+      get { return videoArchitecture_; }
+      set {
+        videoArchitecture_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "VideoMemoryType" field.</summary>
+    public const int VideoMemoryTypeFieldNumber = 27;
+    private global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoMemoryModuleType videoMemoryType_ = global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoMemoryModuleType.ReservedMemoryType;
+    public global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoMemoryModuleType VideoMemoryType {
+      get { return videoMemoryType_; }
+      set {
+        videoMemoryType_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "VideoModeDescription" field.</summary>
+    public const int VideoModeDescriptionFieldNumber = 28;
+    private static readonly pb::FieldCodec<string> _single_videoModeDescription_codec = pb::FieldCodec.ForClassWrapper<string>(226);
+    private string videoModeDescription_;
+    public string VideoModeDescription {
+      get { return videoModeDescription_; }
+      set {
+        videoModeDescription_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "VideoProcessor" field.</summary>
+    public const int VideoProcessorFieldNumber = 29;
+    private static readonly pb::FieldCodec<string> _single_videoProcessor_codec = pb::FieldCodec.ForClassWrapper<string>(234);
+    private string videoProcessor_;
+    public string VideoProcessor {
+      get { return videoProcessor_; }
+      set {
+        videoProcessor_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Location" field.</summary>
+    public const int LocationFieldNumber = 30;
+    private static readonly pb::FieldCodec<string> _single_location_codec = pb::FieldCodec.ForClassWrapper<string>(242);
+    private string location_;
+    public string Location {
+      get { return location_; }
+      set {
+        location_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Manufacturer" field.</summary>
+    public const int ManufacturerFieldNumber = 31;
+    private static readonly pb::FieldCodec<string> _single_manufacturer_codec = pb::FieldCodec.ForClassWrapper<string>(250);
+    private string manufacturer_;
+    public string Manufacturer {
+      get { return manufacturer_; }
+      set {
+        manufacturer_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DedicatedVideoMemoryInBytes" field.</summary>
+    public const int DedicatedVideoMemoryInBytesFieldNumber = 32;
+    private static readonly pb::FieldCodec<ulong?> _single_dedicatedVideoMemoryInBytes_codec = pb::FieldCodec.ForStructWrapper<ulong>(258);
+    private ulong? dedicatedVideoMemoryInBytes_;
+    public ulong? DedicatedVideoMemoryInBytes {
+      get { return dedicatedVideoMemoryInBytes_; }
+      set {
+        dedicatedVideoMemoryInBytes_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "SharedAdapterMemoryInBytes" field.</summary>
+    public const int SharedAdapterMemoryInBytesFieldNumber = 33;
+    private static readonly pb::FieldCodec<ulong?> _single_sharedAdapterMemoryInBytes_codec = pb::FieldCodec.ForStructWrapper<ulong>(266);
+    private ulong? sharedAdapterMemoryInBytes_;
+    public ulong? SharedAdapterMemoryInBytes {
+      get { return sharedAdapterMemoryInBytes_; }
+      set {
+        sharedAdapterMemoryInBytes_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Capability" field.</summary>
+    public const int CapabilityFieldNumber = 34;
+    private static readonly pb::FieldCodec<string> _repeated_capability_codec
+        = pb::FieldCodec.ForClassWrapper<string>(274);
+    private readonly pbc::RepeatedField<string> capability_ = new pbc::RepeatedField<string>();
+    public pbc::RepeatedField<string> Capability {
+      get { return capability_; }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as VideoAdapterDeviceInfo);
+    }
+
+    public bool Equals(VideoAdapterDeviceInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AdapterCompatibility != other.AdapterCompatibility) return false;
+      if (AdapterDACType != other.AdapterDACType) return false;
+      if (AdapterRAMInBytes != other.AdapterRAMInBytes) return false;
+      if (Availability != other.Availability) return false;
+      if (Name != other.Name) return false;
+      if (ConfigManagerErrorCode != other.ConfigManagerErrorCode) return false;
+      if (CurrentBitsPerPixel != other.CurrentBitsPerPixel) return false;
+      if (CurrentRefreshRateInHertz != other.CurrentRefreshRateInHertz) return false;
+      if (CurrentHorizontalResolutionInPixels != other.CurrentHorizontalResolutionInPixels) return false;
+      if (CurrentNumberOfColors != other.CurrentNumberOfColors) return false;
+      if (CurrentScanMode != other.CurrentScanMode) return false;
+      if (CurrentVerticalResolutionInPixels != other.CurrentVerticalResolutionInPixels) return false;
+      if (Description != other.Description) return false;
+      if (DeviceID != other.DeviceID) return false;
+      if (DitherType != other.DitherType) return false;
+      if (!object.Equals(DriverDate, other.DriverDate)) return false;
+      if (DriverVersion != other.DriverVersion) return false;
+      if (InfFilename != other.InfFilename) return false;
+      if (InfSection != other.InfSection) return false;
+      if (InstalledDisplayDrivers != other.InstalledDisplayDrivers) return false;
+      if (MaxRefreshRateInHertz != other.MaxRefreshRateInHertz) return false;
+      if (MinRefreshRateInHertz != other.MinRefreshRateInHertz) return false;
+      if (Monochrome != other.Monochrome) return false;
+      if (DeviceInstanceId != other.DeviceInstanceId) return false;
+      if (Status != other.Status) return false;
+      if (VideoArchitecture != other.VideoArchitecture) return false;
+      if (VideoMemoryType != other.VideoMemoryType) return false;
+      if (VideoModeDescription != other.VideoModeDescription) return false;
+      if (VideoProcessor != other.VideoProcessor) return false;
+      if (Location != other.Location) return false;
+      if (Manufacturer != other.Manufacturer) return false;
+      if (DedicatedVideoMemoryInBytes != other.DedicatedVideoMemoryInBytes) return false;
+      if (SharedAdapterMemoryInBytes != other.SharedAdapterMemoryInBytes) return false;
+      if(!capability_.Equals(other.capability_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (adapterCompatibility_ != null) hash ^= AdapterCompatibility.GetHashCode();
+      if (adapterDACType_ != null) hash ^= AdapterDACType.GetHashCode();
+      if (adapterRAMInBytes_ != null) hash ^= AdapterRAMInBytes.GetHashCode();
+      if (Availability != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoAvailability.ReservedAvailableStatus) hash ^= Availability.GetHashCode();
+      if (name_ != null) hash ^= Name.GetHashCode();
+      if (ConfigManagerErrorCode != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoConfigManagerErrorCode.ReservedErrorCode) hash ^= ConfigManagerErrorCode.GetHashCode();
+      if (currentBitsPerPixel_ != null) hash ^= CurrentBitsPerPixel.GetHashCode();
+      if (currentRefreshRateInHertz_ != null) hash ^= CurrentRefreshRateInHertz.GetHashCode();
+      if (currentHorizontalResolutionInPixels_ != null) hash ^= CurrentHorizontalResolutionInPixels.GetHashCode();
+      if (currentNumberOfColors_ != null) hash ^= CurrentNumberOfColors.GetHashCode();
+      if (CurrentScanMode != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoScanMode.ReservedScanMode) hash ^= CurrentScanMode.GetHashCode();
+      if (currentVerticalResolutionInPixels_ != null) hash ^= CurrentVerticalResolutionInPixels.GetHashCode();
+      if (description_ != null) hash ^= Description.GetHashCode();
+      if (deviceID_ != null) hash ^= DeviceID.GetHashCode();
+      if (DitherType != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoDitherType.ReservedDitherTypes) hash ^= DitherType.GetHashCode();
+      if (driverDate_ != null) hash ^= DriverDate.GetHashCode();
+      if (driverVersion_ != null) hash ^= DriverVersion.GetHashCode();
+      if (infFilename_ != null) hash ^= InfFilename.GetHashCode();
+      if (infSection_ != null) hash ^= InfSection.GetHashCode();
+      if (installedDisplayDrivers_ != null) hash ^= InstalledDisplayDrivers.GetHashCode();
+      if (maxRefreshRateInHertz_ != null) hash ^= MaxRefreshRateInHertz.GetHashCode();
+      if (minRefreshRateInHertz_ != null) hash ^= MinRefreshRateInHertz.GetHashCode();
+      if (monochrome_ != null) hash ^= Monochrome.GetHashCode();
+      if (deviceInstanceId_ != null) hash ^= DeviceInstanceId.GetHashCode();
+      if (status_ != null) hash ^= Status.GetHashCode();
+      if (VideoArchitecture != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoArchitectureType.ReservedArch) hash ^= VideoArchitecture.GetHashCode();
+      if (VideoMemoryType != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoMemoryModuleType.ReservedMemoryType) hash ^= VideoMemoryType.GetHashCode();
+      if (videoModeDescription_ != null) hash ^= VideoModeDescription.GetHashCode();
+      if (videoProcessor_ != null) hash ^= VideoProcessor.GetHashCode();
+      if (location_ != null) hash ^= Location.GetHashCode();
+      if (manufacturer_ != null) hash ^= Manufacturer.GetHashCode();
+      if (dedicatedVideoMemoryInBytes_ != null) hash ^= DedicatedVideoMemoryInBytes.GetHashCode();
+      if (sharedAdapterMemoryInBytes_ != null) hash ^= SharedAdapterMemoryInBytes.GetHashCode();
+      hash ^= capability_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (adapterCompatibility_ != null) {
+        _single_adapterCompatibility_codec.WriteTagAndValue(ref output, AdapterCompatibility);
+      }
+      if (adapterDACType_ != null) {
+        _single_adapterDACType_codec.WriteTagAndValue(ref output, AdapterDACType);
+      }
+      if (adapterRAMInBytes_ != null) {
+        _single_adapterRAMInBytes_codec.WriteTagAndValue(ref output, AdapterRAMInBytes);
+      }
+      if (Availability != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoAvailability.ReservedAvailableStatus) {
+        output.WriteRawTag(32);
+        output.WriteEnum((int) Availability);
+      }
+      if (name_ != null) {
+        _single_name_codec.WriteTagAndValue(ref output, Name);
+      }
+      if (ConfigManagerErrorCode != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoConfigManagerErrorCode.ReservedErrorCode) {
+        output.WriteRawTag(48);
+        output.WriteEnum((int) ConfigManagerErrorCode);
+      }
+      if (currentBitsPerPixel_ != null) {
+        _single_currentBitsPerPixel_codec.WriteTagAndValue(ref output, CurrentBitsPerPixel);
+      }
+      if (currentRefreshRateInHertz_ != null) {
+        _single_currentRefreshRateInHertz_codec.WriteTagAndValue(ref output, CurrentRefreshRateInHertz);
+      }
+      if (currentHorizontalResolutionInPixels_ != null) {
+        _single_currentHorizontalResolutionInPixels_codec.WriteTagAndValue(ref output, CurrentHorizontalResolutionInPixels);
+      }
+      if (currentNumberOfColors_ != null) {
+        _single_currentNumberOfColors_codec.WriteTagAndValue(ref output, CurrentNumberOfColors);
+      }
+      if (CurrentScanMode != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoScanMode.ReservedScanMode) {
+        output.WriteRawTag(88);
+        output.WriteEnum((int) CurrentScanMode);
+      }
+      if (currentVerticalResolutionInPixels_ != null) {
+        _single_currentVerticalResolutionInPixels_codec.WriteTagAndValue(ref output, CurrentVerticalResolutionInPixels);
+      }
+      if (description_ != null) {
+        _single_description_codec.WriteTagAndValue(ref output, Description);
+      }
+      if (deviceID_ != null) {
+        _single_deviceID_codec.WriteTagAndValue(ref output, DeviceID);
+      }
+      if (DitherType != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoDitherType.ReservedDitherTypes) {
+        output.WriteRawTag(120);
+        output.WriteEnum((int) DitherType);
+      }
+      if (driverDate_ != null) {
+        output.WriteRawTag(130, 1);
+        output.WriteMessage(DriverDate);
+      }
+      if (driverVersion_ != null) {
+        _single_driverVersion_codec.WriteTagAndValue(ref output, DriverVersion);
+      }
+      if (infFilename_ != null) {
+        _single_infFilename_codec.WriteTagAndValue(ref output, InfFilename);
+      }
+      if (infSection_ != null) {
+        _single_infSection_codec.WriteTagAndValue(ref output, InfSection);
+      }
+      if (installedDisplayDrivers_ != null) {
+        _single_installedDisplayDrivers_codec.WriteTagAndValue(ref output, InstalledDisplayDrivers);
+      }
+      if (maxRefreshRateInHertz_ != null) {
+        _single_maxRefreshRateInHertz_codec.WriteTagAndValue(ref output, MaxRefreshRateInHertz);
+      }
+      if (minRefreshRateInHertz_ != null) {
+        _single_minRefreshRateInHertz_codec.WriteTagAndValue(ref output, MinRefreshRateInHertz);
+      }
+      if (monochrome_ != null) {
+        _single_monochrome_codec.WriteTagAndValue(ref output, Monochrome);
+      }
+      if (deviceInstanceId_ != null) {
+        _single_deviceInstanceId_codec.WriteTagAndValue(ref output, DeviceInstanceId);
+      }
+      if (status_ != null) {
+        _single_status_codec.WriteTagAndValue(ref output, Status);
+      }
+      if (VideoArchitecture != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoArchitectureType.ReservedArch) {
+        output.WriteRawTag(208, 1);
+        output.WriteEnum((int) VideoArchitecture);
+      }
+      if (VideoMemoryType != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoMemoryModuleType.ReservedMemoryType) {
+        output.WriteRawTag(216, 1);
+        output.WriteEnum((int) VideoMemoryType);
+      }
+      if (videoModeDescription_ != null) {
+        _single_videoModeDescription_codec.WriteTagAndValue(ref output, VideoModeDescription);
+      }
+      if (videoProcessor_ != null) {
+        _single_videoProcessor_codec.WriteTagAndValue(ref output, VideoProcessor);
+      }
+      if (location_ != null) {
+        _single_location_codec.WriteTagAndValue(ref output, Location);
+      }
+      if (manufacturer_ != null) {
+        _single_manufacturer_codec.WriteTagAndValue(ref output, Manufacturer);
+      }
+      if (dedicatedVideoMemoryInBytes_ != null) {
+        _single_dedicatedVideoMemoryInBytes_codec.WriteTagAndValue(ref output, DedicatedVideoMemoryInBytes);
+      }
+      if (sharedAdapterMemoryInBytes_ != null) {
+        _single_sharedAdapterMemoryInBytes_codec.WriteTagAndValue(ref output, SharedAdapterMemoryInBytes);
+      }
+      capability_.WriteTo(ref output, _repeated_capability_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (adapterCompatibility_ != null) {
+        size += _single_adapterCompatibility_codec.CalculateSizeWithTag(AdapterCompatibility);
+      }
+      if (adapterDACType_ != null) {
+        size += _single_adapterDACType_codec.CalculateSizeWithTag(AdapterDACType);
+      }
+      if (adapterRAMInBytes_ != null) {
+        size += _single_adapterRAMInBytes_codec.CalculateSizeWithTag(AdapterRAMInBytes);
+      }
+      if (Availability != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoAvailability.ReservedAvailableStatus) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Availability);
+      }
+      if (name_ != null) {
+        size += _single_name_codec.CalculateSizeWithTag(Name);
+      }
+      if (ConfigManagerErrorCode != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoConfigManagerErrorCode.ReservedErrorCode) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ConfigManagerErrorCode);
+      }
+      if (currentBitsPerPixel_ != null) {
+        size += _single_currentBitsPerPixel_codec.CalculateSizeWithTag(CurrentBitsPerPixel);
+      }
+      if (currentRefreshRateInHertz_ != null) {
+        size += _single_currentRefreshRateInHertz_codec.CalculateSizeWithTag(CurrentRefreshRateInHertz);
+      }
+      if (currentHorizontalResolutionInPixels_ != null) {
+        size += _single_currentHorizontalResolutionInPixels_codec.CalculateSizeWithTag(CurrentHorizontalResolutionInPixels);
+      }
+      if (currentNumberOfColors_ != null) {
+        size += _single_currentNumberOfColors_codec.CalculateSizeWithTag(CurrentNumberOfColors);
+      }
+      if (CurrentScanMode != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoScanMode.ReservedScanMode) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CurrentScanMode);
+      }
+      if (currentVerticalResolutionInPixels_ != null) {
+        size += _single_currentVerticalResolutionInPixels_codec.CalculateSizeWithTag(CurrentVerticalResolutionInPixels);
+      }
+      if (description_ != null) {
+        size += _single_description_codec.CalculateSizeWithTag(Description);
+      }
+      if (deviceID_ != null) {
+        size += _single_deviceID_codec.CalculateSizeWithTag(DeviceID);
+      }
+      if (DitherType != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoDitherType.ReservedDitherTypes) {
+        size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) DitherType);
+      }
+      if (driverDate_ != null) {
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(DriverDate);
+      }
+      if (driverVersion_ != null) {
+        size += _single_driverVersion_codec.CalculateSizeWithTag(DriverVersion);
+      }
+      if (infFilename_ != null) {
+        size += _single_infFilename_codec.CalculateSizeWithTag(InfFilename);
+      }
+      if (infSection_ != null) {
+        size += _single_infSection_codec.CalculateSizeWithTag(InfSection);
+      }
+      if (installedDisplayDrivers_ != null) {
+        size += _single_installedDisplayDrivers_codec.CalculateSizeWithTag(InstalledDisplayDrivers);
+      }
+      if (maxRefreshRateInHertz_ != null) {
+        size += _single_maxRefreshRateInHertz_codec.CalculateSizeWithTag(MaxRefreshRateInHertz);
+      }
+      if (minRefreshRateInHertz_ != null) {
+        size += _single_minRefreshRateInHertz_codec.CalculateSizeWithTag(MinRefreshRateInHertz);
+      }
+      if (monochrome_ != null) {
+        size += _single_monochrome_codec.CalculateSizeWithTag(Monochrome);
+      }
+      if (deviceInstanceId_ != null) {
+        size += _single_deviceInstanceId_codec.CalculateSizeWithTag(DeviceInstanceId);
+      }
+      if (status_ != null) {
+        size += _single_status_codec.CalculateSizeWithTag(Status);
+      }
+      if (VideoArchitecture != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoArchitectureType.ReservedArch) {
+        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) VideoArchitecture);
+      }
+      if (VideoMemoryType != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoMemoryModuleType.ReservedMemoryType) {
+        size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) VideoMemoryType);
+      }
+      if (videoModeDescription_ != null) {
+        size += _single_videoModeDescription_codec.CalculateSizeWithTag(VideoModeDescription);
+      }
+      if (videoProcessor_ != null) {
+        size += _single_videoProcessor_codec.CalculateSizeWithTag(VideoProcessor);
+      }
+      if (location_ != null) {
+        size += _single_location_codec.CalculateSizeWithTag(Location);
+      }
+      if (manufacturer_ != null) {
+        size += _single_manufacturer_codec.CalculateSizeWithTag(Manufacturer);
+      }
+      if (dedicatedVideoMemoryInBytes_ != null) {
+        size += _single_dedicatedVideoMemoryInBytes_codec.CalculateSizeWithTag(DedicatedVideoMemoryInBytes);
+      }
+      if (sharedAdapterMemoryInBytes_ != null) {
+        size += _single_sharedAdapterMemoryInBytes_codec.CalculateSizeWithTag(SharedAdapterMemoryInBytes);
+      }
+      size += capability_.CalculateSize(_repeated_capability_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(VideoAdapterDeviceInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.adapterCompatibility_ != null) {
+        if (adapterCompatibility_ == null || other.AdapterCompatibility != "") {
+          AdapterCompatibility = other.AdapterCompatibility;
+        }
+      }
+      if (other.adapterDACType_ != null) {
+        if (adapterDACType_ == null || other.AdapterDACType != "") {
+          AdapterDACType = other.AdapterDACType;
+        }
+      }
+      if (other.adapterRAMInBytes_ != null) {
+        if (adapterRAMInBytes_ == null || other.AdapterRAMInBytes != 0) {
+          AdapterRAMInBytes = other.AdapterRAMInBytes;
+        }
+      }
+      if (other.Availability != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoAvailability.ReservedAvailableStatus) {
+        Availability = other.Availability;
+      }
+      if (other.name_ != null) {
+        if (name_ == null || other.Name != "") {
+          Name = other.Name;
+        }
+      }
+      if (other.ConfigManagerErrorCode != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoConfigManagerErrorCode.ReservedErrorCode) {
+        ConfigManagerErrorCode = other.ConfigManagerErrorCode;
+      }
+      if (other.currentBitsPerPixel_ != null) {
+        if (currentBitsPerPixel_ == null || other.CurrentBitsPerPixel != 0) {
+          CurrentBitsPerPixel = other.CurrentBitsPerPixel;
+        }
+      }
+      if (other.currentRefreshRateInHertz_ != null) {
+        if (currentRefreshRateInHertz_ == null || other.CurrentRefreshRateInHertz != 0) {
+          CurrentRefreshRateInHertz = other.CurrentRefreshRateInHertz;
+        }
+      }
+      if (other.currentHorizontalResolutionInPixels_ != null) {
+        if (currentHorizontalResolutionInPixels_ == null || other.CurrentHorizontalResolutionInPixels != 0) {
+          CurrentHorizontalResolutionInPixels = other.CurrentHorizontalResolutionInPixels;
+        }
+      }
+      if (other.currentNumberOfColors_ != null) {
+        if (currentNumberOfColors_ == null || other.CurrentNumberOfColors != 0UL) {
+          CurrentNumberOfColors = other.CurrentNumberOfColors;
+        }
+      }
+      if (other.CurrentScanMode != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoScanMode.ReservedScanMode) {
+        CurrentScanMode = other.CurrentScanMode;
+      }
+      if (other.currentVerticalResolutionInPixels_ != null) {
+        if (currentVerticalResolutionInPixels_ == null || other.CurrentVerticalResolutionInPixels != 0) {
+          CurrentVerticalResolutionInPixels = other.CurrentVerticalResolutionInPixels;
+        }
+      }
+      if (other.description_ != null) {
+        if (description_ == null || other.Description != "") {
+          Description = other.Description;
+        }
+      }
+      if (other.deviceID_ != null) {
+        if (deviceID_ == null || other.DeviceID != "") {
+          DeviceID = other.DeviceID;
+        }
+      }
+      if (other.DitherType != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoDitherType.ReservedDitherTypes) {
+        DitherType = other.DitherType;
+      }
+      if (other.driverDate_ != null) {
+        if (driverDate_ == null) {
+          DriverDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
+        }
+        DriverDate.MergeFrom(other.DriverDate);
+      }
+      if (other.driverVersion_ != null) {
+        if (driverVersion_ == null || other.DriverVersion != "") {
+          DriverVersion = other.DriverVersion;
+        }
+      }
+      if (other.infFilename_ != null) {
+        if (infFilename_ == null || other.InfFilename != "") {
+          InfFilename = other.InfFilename;
+        }
+      }
+      if (other.infSection_ != null) {
+        if (infSection_ == null || other.InfSection != "") {
+          InfSection = other.InfSection;
+        }
+      }
+      if (other.installedDisplayDrivers_ != null) {
+        if (installedDisplayDrivers_ == null || other.InstalledDisplayDrivers != "") {
+          InstalledDisplayDrivers = other.InstalledDisplayDrivers;
+        }
+      }
+      if (other.maxRefreshRateInHertz_ != null) {
+        if (maxRefreshRateInHertz_ == null || other.MaxRefreshRateInHertz != 0) {
+          MaxRefreshRateInHertz = other.MaxRefreshRateInHertz;
+        }
+      }
+      if (other.minRefreshRateInHertz_ != null) {
+        if (minRefreshRateInHertz_ == null || other.MinRefreshRateInHertz != 0) {
+          MinRefreshRateInHertz = other.MinRefreshRateInHertz;
+        }
+      }
+      if (other.monochrome_ != null) {
+        if (monochrome_ == null || other.Monochrome != false) {
+          Monochrome = other.Monochrome;
+        }
+      }
+      if (other.deviceInstanceId_ != null) {
+        if (deviceInstanceId_ == null || other.DeviceInstanceId != "") {
+          DeviceInstanceId = other.DeviceInstanceId;
+        }
+      }
+      if (other.status_ != null) {
+        if (status_ == null || other.Status != "") {
+          Status = other.Status;
+        }
+      }
+      if (other.VideoArchitecture != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoArchitectureType.ReservedArch) {
+        VideoArchitecture = other.VideoArchitecture;
+      }
+      if (other.VideoMemoryType != global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoMemoryModuleType.ReservedMemoryType) {
+        VideoMemoryType = other.VideoMemoryType;
+      }
+      if (other.videoModeDescription_ != null) {
+        if (videoModeDescription_ == null || other.VideoModeDescription != "") {
+          VideoModeDescription = other.VideoModeDescription;
+        }
+      }
+      if (other.videoProcessor_ != null) {
+        if (videoProcessor_ == null || other.VideoProcessor != "") {
+          VideoProcessor = other.VideoProcessor;
+        }
+      }
+      if (other.location_ != null) {
+        if (location_ == null || other.Location != "") {
+          Location = other.Location;
+        }
+      }
+      if (other.manufacturer_ != null) {
+        if (manufacturer_ == null || other.Manufacturer != "") {
+          Manufacturer = other.Manufacturer;
+        }
+      }
+      if (other.dedicatedVideoMemoryInBytes_ != null) {
+        if (dedicatedVideoMemoryInBytes_ == null || other.DedicatedVideoMemoryInBytes != 0UL) {
+          DedicatedVideoMemoryInBytes = other.DedicatedVideoMemoryInBytes;
+        }
+      }
+      if (other.sharedAdapterMemoryInBytes_ != null) {
+        if (sharedAdapterMemoryInBytes_ == null || other.SharedAdapterMemoryInBytes != 0UL) {
+          SharedAdapterMemoryInBytes = other.SharedAdapterMemoryInBytes;
+        }
+      }
+      capability_.Add(other.capability_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            string value = _single_adapterCompatibility_codec.Read(ref input);
+            if (adapterCompatibility_ == null || value != "") {
+              AdapterCompatibility = value;
+            }
+            break;
+          }
+          case 18: {
+            string value = _single_adapterDACType_codec.Read(ref input);
+            if (adapterDACType_ == null || value != "") {
+              AdapterDACType = value;
+            }
+            break;
+          }
+          case 26: {
+            uint? value = _single_adapterRAMInBytes_codec.Read(ref input);
+            if (adapterRAMInBytes_ == null || value != 0) {
+              AdapterRAMInBytes = value;
+            }
+            break;
+          }
+          case 32: {
+            Availability = (global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoAvailability) input.ReadEnum();
+            break;
+          }
+          case 42: {
+            string value = _single_name_codec.Read(ref input);
+            if (name_ == null || value != "") {
+              Name = value;
+            }
+            break;
+          }
+          case 48: {
+            ConfigManagerErrorCode = (global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoConfigManagerErrorCode) input.ReadEnum();
+            break;
+          }
+          case 58: {
+            uint? value = _single_currentBitsPerPixel_codec.Read(ref input);
+            if (currentBitsPerPixel_ == null || value != 0) {
+              CurrentBitsPerPixel = value;
+            }
+            break;
+          }
+          case 66: {
+            uint? value = _single_currentRefreshRateInHertz_codec.Read(ref input);
+            if (currentRefreshRateInHertz_ == null || value != 0) {
+              CurrentRefreshRateInHertz = value;
+            }
+            break;
+          }
+          case 74: {
+            uint? value = _single_currentHorizontalResolutionInPixels_codec.Read(ref input);
+            if (currentHorizontalResolutionInPixels_ == null || value != 0) {
+              CurrentHorizontalResolutionInPixels = value;
+            }
+            break;
+          }
+          case 82: {
+            ulong? value = _single_currentNumberOfColors_codec.Read(ref input);
+            if (currentNumberOfColors_ == null || value != 0UL) {
+              CurrentNumberOfColors = value;
+            }
+            break;
+          }
+          case 88: {
+            CurrentScanMode = (global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoScanMode) input.ReadEnum();
+            break;
+          }
+          case 98: {
+            uint? value = _single_currentVerticalResolutionInPixels_codec.Read(ref input);
+            if (currentVerticalResolutionInPixels_ == null || value != 0) {
+              CurrentVerticalResolutionInPixels = value;
+            }
+            break;
+          }
+          case 106: {
+            string value = _single_description_codec.Read(ref input);
+            if (description_ == null || value != "") {
+              Description = value;
+            }
+            break;
+          }
+          case 114: {
+            string value = _single_deviceID_codec.Read(ref input);
+            if (deviceID_ == null || value != "") {
+              DeviceID = value;
+            }
+            break;
+          }
+          case 120: {
+            DitherType = (global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoDitherType) input.ReadEnum();
+            break;
+          }
+          case 130: {
+            if (driverDate_ == null) {
+              DriverDate = new global::Google.Protobuf.WellKnownTypes.Timestamp();
+            }
+            input.ReadMessage(DriverDate);
+            break;
+          }
+          case 138: {
+            string value = _single_driverVersion_codec.Read(ref input);
+            if (driverVersion_ == null || value != "") {
+              DriverVersion = value;
+            }
+            break;
+          }
+          case 146: {
+            string value = _single_infFilename_codec.Read(ref input);
+            if (infFilename_ == null || value != "") {
+              InfFilename = value;
+            }
+            break;
+          }
+          case 154: {
+            string value = _single_infSection_codec.Read(ref input);
+            if (infSection_ == null || value != "") {
+              InfSection = value;
+            }
+            break;
+          }
+          case 162: {
+            string value = _single_installedDisplayDrivers_codec.Read(ref input);
+            if (installedDisplayDrivers_ == null || value != "") {
+              InstalledDisplayDrivers = value;
+            }
+            break;
+          }
+          case 170: {
+            uint? value = _single_maxRefreshRateInHertz_codec.Read(ref input);
+            if (maxRefreshRateInHertz_ == null || value != 0) {
+              MaxRefreshRateInHertz = value;
+            }
+            break;
+          }
+          case 178: {
+            uint? value = _single_minRefreshRateInHertz_codec.Read(ref input);
+            if (minRefreshRateInHertz_ == null || value != 0) {
+              MinRefreshRateInHertz = value;
+            }
+            break;
+          }
+          case 186: {
+            bool? value = _single_monochrome_codec.Read(ref input);
+            if (monochrome_ == null || value != false) {
+              Monochrome = value;
+            }
+            break;
+          }
+          case 194: {
+            string value = _single_deviceInstanceId_codec.Read(ref input);
+            if (deviceInstanceId_ == null || value != "") {
+              DeviceInstanceId = value;
+            }
+            break;
+          }
+          case 202: {
+            string value = _single_status_codec.Read(ref input);
+            if (status_ == null || value != "") {
+              Status = value;
+            }
+            break;
+          }
+          case 208: {
+            VideoArchitecture = (global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoArchitectureType) input.ReadEnum();
+            break;
+          }
+          case 216: {
+            VideoMemoryType = (global::Torritix.GalveVex.TelemetryData.VideoAdapterDeviceInfo.Types.VideoMemoryModuleType) input.ReadEnum();
+            break;
+          }
+          case 226: {
+            string value = _single_videoModeDescription_codec.Read(ref input);
+            if (videoModeDescription_ == null || value != "") {
+              VideoModeDescription = value;
+            }
+            break;
+          }
+          case 234: {
+            string value = _single_videoProcessor_codec.Read(ref input);
+            if (videoProcessor_ == null || value != "") {
+              VideoProcessor = value;
+            }
+            break;
+          }
+          case 242: {
+            string value = _single_location_codec.Read(ref input);
+            if (location_ == null || value != "") {
+              Location = value;
+            }
+            break;
+          }
+          case 250: {
+            string value = _single_manufacturer_codec.Read(ref input);
+            if (manufacturer_ == null || value != "") {
+              Manufacturer = value;
+            }
+            break;
+          }
+          case 258: {
+            ulong? value = _single_dedicatedVideoMemoryInBytes_codec.Read(ref input);
+            if (dedicatedVideoMemoryInBytes_ == null || value != 0UL) {
+              DedicatedVideoMemoryInBytes = value;
+            }
+            break;
+          }
+          case 266: {
+            ulong? value = _single_sharedAdapterMemoryInBytes_codec.Read(ref input);
+            if (sharedAdapterMemoryInBytes_ == null || value != 0UL) {
+              SharedAdapterMemoryInBytes = value;
+            }
+            break;
+          }
+          case 274: {
+            capability_.AddEntriesFrom(ref input, _repeated_capability_codec);
+            break;
+          }
+        }
+      }
+    }
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the VideoAdapterDeviceInfo message type.</summary>
+    public static partial class Types {
+      public enum VideoAvailability {
+        [pbr::OriginalName("ReservedAvailableStatus")] ReservedAvailableStatus = 0,
+        [pbr::OriginalName("OtherAvailableStatus")] OtherAvailableStatus = 1,
+        [pbr::OriginalName("UnknownAvailableStatus")] UnknownAvailableStatus = 2,
+        [pbr::OriginalName("RunningFullPower")] RunningFullPower = 3,
+        [pbr::OriginalName("Warning")] Warning = 4,
+        [pbr::OriginalName("InTest")] InTest = 5,
+        [pbr::OriginalName("NotApplicable")] NotApplicable = 6,
+        [pbr::OriginalName("PowerOff")] PowerOff = 7,
+        [pbr::OriginalName("OffLine")] OffLine = 8,
+        [pbr::OriginalName("OffDuty")] OffDuty = 9,
+        [pbr::OriginalName("Degraded")] Degraded = 10,
+        [pbr::OriginalName("NotInstalled")] NotInstalled = 11,
+        [pbr::OriginalName("InstallError")] InstallError = 12,
+        [pbr::OriginalName("PowerSaveUnknown")] PowerSaveUnknown = 13,
+        [pbr::OriginalName("PowerSaveLowPowerMode")] PowerSaveLowPowerMode = 14,
+        [pbr::OriginalName("PowerSaveStandby")] PowerSaveStandby = 15,
+        [pbr::OriginalName("PowerCycle")] PowerCycle = 16,
+        [pbr::OriginalName("PowerSaveWarning")] PowerSaveWarning = 17,
+        [pbr::OriginalName("Paused")] Paused = 18,
+        [pbr::OriginalName("NotReady")] NotReady = 19,
+        [pbr::OriginalName("NotConfigured")] NotConfigured = 20,
+        [pbr::OriginalName("Quiesced")] Quiesced = 21,
+      }
+
+      public enum VideoConfigManagerErrorCode {
+        [pbr::OriginalName("ReservedErrorCode")] ReservedErrorCode = 0,
+        [pbr::OriginalName("ThisDeviceIsNotConfiguredCorrectly")] ThisDeviceIsNotConfiguredCorrectly = 1,
+        [pbr::OriginalName("WindowsCannotLoadTheDriverForThisDevice")] WindowsCannotLoadTheDriverForThisDevice = 2,
+        [pbr::OriginalName("TheDriverForThisDeviceMightBeCorruptedOrYourSystemMayBeRunningLowOnMemoryOrOtherResources")] TheDriverForThisDeviceMightBeCorruptedOrYourSystemMayBeRunningLowOnMemoryOrOtherResources = 3,
+        [pbr::OriginalName("ThisDeviceIsNotWorkingProperlyOneOfItsDriversOrYourRegistryMightBeCorrupted")] ThisDeviceIsNotWorkingProperlyOneOfItsDriversOrYourRegistryMightBeCorrupted = 4,
+        [pbr::OriginalName("TheDriverForThisDeviceNeedsAResourceThatWindowsCannotManage")] TheDriverForThisDeviceNeedsAresourceThatWindowsCannotManage = 5,
+        [pbr::OriginalName("TheBootConfigurationForThisDeviceConflictsWithOtherDevices")] TheBootConfigurationForThisDeviceConflictsWithOtherDevices = 6,
+        [pbr::OriginalName("CannotFilter")] CannotFilter = 7,
+        [pbr::OriginalName("TheDriverLoaderForTheDeviceIsMissing")] TheDriverLoaderForTheDeviceIsMissing = 8,
+        [pbr::OriginalName("ThisDeviceIsNotWorkingProperlyBecauseTheControllingFirmwareIsReportingTheResourcesForTheDeviceIncorrectly")] ThisDeviceIsNotWorkingProperlyBecauseTheControllingFirmwareIsReportingTheResourcesForTheDeviceIncorrectly = 9,
+        [pbr::OriginalName("ThisDeviceCannotStart")] ThisDeviceCannotStart = 10,
+        [pbr::OriginalName("ThisDeviceFailed")] ThisDeviceFailed = 11,
+        [pbr::OriginalName("ThisDeviceCannotFindEnoughFreeResourcesThatItCanUse")] ThisDeviceCannotFindEnoughFreeResourcesThatItCanUse = 12,
+        [pbr::OriginalName("WindowsCannotVerifyThisDevicesResources")] WindowsCannotVerifyThisDevicesResources = 13,
+        [pbr::OriginalName("ThisDeviceCannotWorkProperlyUntilYouRestartYourComputer")] ThisDeviceCannotWorkProperlyUntilYouRestartYourComputer = 14,
+        [pbr::OriginalName("ThisDeviceIsNotWorkingProperlyBecauseThereIsProbablyAReEnumerationProblem")] ThisDeviceIsNotWorkingProperlyBecauseThereIsProbablyAreEnumerationProblem = 15,
+        [pbr::OriginalName("WindowsCannotIdentifyAllTheResourcesThisDeviceUses")] WindowsCannotIdentifyAllTheResourcesThisDeviceUses = 16,
+        [pbr::OriginalName("ThisDeviceIsAskingForAnUnknownResourceType")] ThisDeviceIsAskingForAnUnknownResourceType = 17,
+        [pbr::OriginalName("ReinstallTheDriversForThisDevice")] ReinstallTheDriversForThisDevice = 18,
+        [pbr::OriginalName("FailureUsingTheVxDLoader")] FailureUsingTheVxDloader = 19,
+        [pbr::OriginalName("YourRegistryMightBeCorrupted")] YourRegistryMightBeCorrupted = 20,
+        [pbr::OriginalName("SystemFailureTryChangingTheDriverForThisDeviceIfThatDoesNotWorkSeeYourHardwareDocumentationWindowsIsRemovingThisDevice")] SystemFailureTryChangingTheDriverForThisDeviceIfThatDoesNotWorkSeeYourHardwareDocumentationWindowsIsRemovingThisDevice = 21,
+        [pbr::OriginalName("ThisDeviceIsDisabled")] ThisDeviceIsDisabled = 22,
+        [pbr::OriginalName("SystemFailureTryChangingTheDriverForThisDeviceIfThatDoesntWorkSeeYourHardwareDocumentation")] SystemFailureTryChangingTheDriverForThisDeviceIfThatDoesntWorkSeeYourHardwareDocumentation = 23,
+        [pbr::OriginalName("ThisDeviceIsNotPresentIsNotWorkingProperlyOrDoesNotHaveAllItsDriversInstalled")] ThisDeviceIsNotPresentIsNotWorkingProperlyOrDoesNotHaveAllItsDriversInstalled = 24,
+        [pbr::OriginalName("WindowsIsStillSettingUpThisDevice1")] WindowsIsStillSettingUpThisDevice1 = 25,
+        [pbr::OriginalName("WindowsIsStillSettingUpThisDevice2")] WindowsIsStillSettingUpThisDevice2 = 26,
+        [pbr::OriginalName("ThisDeviceDoesNotHaveValidLogConfiguration")] ThisDeviceDoesNotHaveValidLogConfiguration = 27,
+        [pbr::OriginalName("TheDriversForThisDeviceAreNotInstalled")] TheDriversForThisDeviceAreNotInstalled = 28,
+        [pbr::OriginalName("ThisDeviceIsDisabledBecauseTheFirmwareOfTheDeviceDidNotGiveItTheRequiredResources")] ThisDeviceIsDisabledBecauseTheFirmwareOfTheDeviceDidNotGiveItTheRequiredResources = 29,
+        [pbr::OriginalName("ThisDeviceIsUsingAnInterruptRequestIRQResourceThatAnotherDeviceIsUsing")] ThisDeviceIsUsingAnInterruptRequestIrqresourceThatAnotherDeviceIsUsing = 30,
+        [pbr::OriginalName("ThisDeviceIsNotWorkingProperlyBecauseWindowsCannotLoadTheDriversRequiredForThisDevice")] ThisDeviceIsNotWorkingProperlyBecauseWindowsCannotLoadTheDriversRequiredForThisDevice = 31,
+        [pbr::OriginalName("ThisDeviceIsWorkingProperly")] ThisDeviceIsWorkingProperly = 32,
+        [pbr::OriginalName("UnknownErrorCode")] UnknownErrorCode = 33,
+      }
+
+      public enum VideoScanMode {
+        [pbr::OriginalName("ReservedScanMode")] ReservedScanMode = 0,
+        [pbr::OriginalName("OtherScanMode")] OtherScanMode = 1,
+        [pbr::OriginalName("UnknownScanMode")] UnknownScanMode = 2,
+        [pbr::OriginalName("Interlaced")] Interlaced = 3,
+        [pbr::OriginalName("NonInterlaced")] NonInterlaced = 4,
+      }
+
+      public enum VideoDitherType {
+        [pbr::OriginalName("ReservedDitherTypes")] ReservedDitherTypes = 0,
+        [pbr::OriginalName("NoDithering")] NoDithering = 1,
+        [pbr::OriginalName("CoarseBrush")] CoarseBrush = 2,
+        [pbr::OriginalName("FineBrush")] FineBrush = 3,
+        [pbr::OriginalName("LineArt")] LineArt = 4,
+        [pbr::OriginalName("Grayscaling")] Grayscaling = 5,
+        [pbr::OriginalName("UnknownDitherType")] UnknownDitherType = 6,
+      }
+
+      public enum VideoArchitectureType {
+        [pbr::OriginalName("ReservedArch")] ReservedArch = 0,
+        [pbr::OriginalName("OtherArch")] OtherArch = 1,
+        [pbr::OriginalName("UnknownArch")] UnknownArch = 2,
+        [pbr::OriginalName("CGA")] Cga = 3,
+        [pbr::OriginalName("EGA")] Ega = 4,
+        [pbr::OriginalName("VGA")] Vga = 5,
+        [pbr::OriginalName("SVGA")] Svga = 6,
+        [pbr::OriginalName("MDA")] Mda = 7,
+        [pbr::OriginalName("HGC")] Hgc = 8,
+        [pbr::OriginalName("MCGA")] Mcga = 9,
+        [pbr::OriginalName("_8514A")] _8514A = 10,
+        [pbr::OriginalName("XGA")] Xga = 11,
+        [pbr::OriginalName("LinearFrameBuffer")] LinearFrameBuffer = 12,
+        [pbr::OriginalName("PC98")] Pc98 = 160,
+      }
+
+      public enum VideoMemoryModuleType {
+        [pbr::OriginalName("ReservedMemoryType")] ReservedMemoryType = 0,
+        [pbr::OriginalName("OtherMemoryType")] OtherMemoryType = 1,
+        [pbr::OriginalName("UnknownMemoryType")] UnknownMemoryType = 2,
+        [pbr::OriginalName("VRAM")] Vram = 3,
+        [pbr::OriginalName("DRAM")] Dram = 4,
+        [pbr::OriginalName("SRAM")] Sram = 5,
+        [pbr::OriginalName("WRAM")] Wram = 6,
+        [pbr::OriginalName("EDORAM")] Edoram = 7,
+        [pbr::OriginalName("BurstSynchronousDRAM")] BurstSynchronousDram = 8,
+        [pbr::OriginalName("PipelinedBurstSRAM")] PipelinedBurstSram = 9,
+        [pbr::OriginalName("CDRAM")] Cdram = 10,
+        [pbr::OriginalName("_3DRAM")] _3Dram = 11,
+        [pbr::OriginalName("SDRAM")] Sdram = 12,
+        [pbr::OriginalName("SGRAM")] Sgram = 13,
+      }
+
+    }
+    #endregion
+
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

@@ -456,6 +456,2555 @@ namespace Torritix.GalveVex.TelemetryData {
     }
     #endregion
   }
+
+  #region Messages
+  public sealed partial class SmartInfo : pb::IMessage<SmartInfo>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<SmartInfo> _parser = new pb::MessageParser<SmartInfo>(() => new SmartInfo());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<SmartInfo> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torritix.GalveVex.TelemetryData.DiskSmartInfoReflection.Descriptor.MessageTypes[0]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public SmartInfo() {
+    }
+
+    public SmartInfo(SmartInfo other) : this() {
+      Name = other.Name;
+      ModelName = other.ModelName;
+      Eppid = other.Eppid;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public SmartInfo Clone() {
+      return new SmartInfo(this);
+    }
+
+    /// <summary>Field number for the "Name" field.</summary>
+    public const int NameFieldNumber = 1;
+    private static readonly pb::FieldCodec<string> _single_name_codec = pb::FieldCodec.ForClassWrapper<string>(10);
+    private string name_;
+    public string Name {
+      get { return name_; }
+      set {
+        name_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ModelName" field.</summary>
+    public const int ModelNameFieldNumber = 2;
+    private static readonly pb::FieldCodec<string> _single_modelName_codec = pb::FieldCodec.ForClassWrapper<string>(18);
+    private string modelName_;
+    public string ModelName {
+      get { return modelName_; }
+      set {
+        modelName_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Eppid" field.</summary>
+    public const int EppidFieldNumber = 3;
+    private static readonly pb::FieldCodec<string> _single_eppid_codec = pb::FieldCodec.ForClassWrapper<string>(26);
+    private string eppid_;
+    public string Eppid {
+      get { return eppid_; }
+      set {
+        eppid_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as SmartInfo);
+    }
+
+    public bool Equals(SmartInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (Name != other.Name) return false;
+      if (ModelName != other.ModelName) return false;
+      if (Eppid != other.Eppid) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (name_ != null) hash ^= Name.GetHashCode();
+      if (modelName_ != null) hash ^= ModelName.GetHashCode();
+      if (eppid_ != null) hash ^= Eppid.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (name_ != null) {
+        _single_name_codec.WriteTagAndValue(ref output, Name);
+      }
+      if (modelName_ != null) {
+        _single_modelName_codec.WriteTagAndValue(ref output, ModelName);
+      }
+      if (eppid_ != null) {
+        _single_eppid_codec.WriteTagAndValue(ref output, Eppid);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (name_ != null) {
+        size += _single_name_codec.CalculateSizeWithTag(Name);
+      }
+      if (modelName_ != null) {
+        size += _single_modelName_codec.CalculateSizeWithTag(ModelName);
+      }
+      if (eppid_ != null) {
+        size += _single_eppid_codec.CalculateSizeWithTag(Eppid);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(SmartInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.name_ != null) {
+        if (name_ == null || other.Name != "") {
+          Name = other.Name;
+        }
+      }
+      if (other.modelName_ != null) {
+        if (modelName_ == null || other.ModelName != "") {
+          ModelName = other.ModelName;
+        }
+      }
+      if (other.eppid_ != null) {
+        if (eppid_ == null || other.Eppid != "") {
+          Eppid = other.Eppid;
+        }
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            string value = _single_name_codec.Read(ref input);
+            if (name_ == null || value != "") {
+              Name = value;
+            }
+            break;
+          }
+          case 18: {
+            string value = _single_modelName_codec.Read(ref input);
+            if (modelName_ == null || value != "") {
+              ModelName = value;
+            }
+            break;
+          }
+          case 26: {
+            string value = _single_eppid_codec.Read(ref input);
+            if (eppid_ == null || value != "") {
+              Eppid = value;
+            }
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class SmartAttributeDetail : pb::IMessage<SmartAttributeDetail>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<SmartAttributeDetail> _parser = new pb::MessageParser<SmartAttributeDetail>(() => new SmartAttributeDetail());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<SmartAttributeDetail> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torritix.GalveVex.TelemetryData.DiskSmartInfoReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public SmartAttributeDetail() {
+    }
+
+    public SmartAttributeDetail(SmartAttributeDetail other) : this() {
+      RawValue = other.RawValue;
+      Normal = other.Normal;
+      Worst = other.Worst;
+      Threshold = other.Threshold;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public SmartAttributeDetail Clone() {
+      return new SmartAttributeDetail(this);
+    }
+
+    /// <summary>Field number for the "RawValue" field.</summary>
+    public const int RawValueFieldNumber = 1;
+    private static readonly pb::FieldCodec<ulong?> _single_rawValue_codec = pb::FieldCodec.ForStructWrapper<ulong>(10);
+    private ulong? rawValue_;
+    public ulong? RawValue {
+      get { return rawValue_; }
+      set {
+        rawValue_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Normal" field.</summary>
+    public const int NormalFieldNumber = 2;
+    private static readonly pb::FieldCodec<uint?> _single_normal_codec = pb::FieldCodec.ForStructWrapper<uint>(18);
+    private uint? normal_;
+    public uint? Normal {
+      get { return normal_; }
+      set {
+        normal_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Worst" field.</summary>
+    public const int WorstFieldNumber = 3;
+    private static readonly pb::FieldCodec<uint?> _single_worst_codec = pb::FieldCodec.ForStructWrapper<uint>(26);
+    private uint? worst_;
+    public uint? Worst {
+      get { return worst_; }
+      set {
+        worst_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Threshold" field.</summary>
+    public const int ThresholdFieldNumber = 4;
+    private static readonly pb::FieldCodec<uint?> _single_threshold_codec = pb::FieldCodec.ForStructWrapper<uint>(34);
+    private uint? threshold_;
+    public uint? Threshold {
+      get { return threshold_; }
+      set {
+        threshold_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as SmartAttributeDetail);
+    }
+
+    public bool Equals(SmartAttributeDetail other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (RawValue != other.RawValue) return false;
+      if (Normal != other.Normal) return false;
+      if (Worst != other.Worst) return false;
+      if (Threshold != other.Threshold) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (rawValue_ != null) hash ^= RawValue.GetHashCode();
+      if (normal_ != null) hash ^= Normal.GetHashCode();
+      if (worst_ != null) hash ^= Worst.GetHashCode();
+      if (threshold_ != null) hash ^= Threshold.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (rawValue_ != null) {
+        _single_rawValue_codec.WriteTagAndValue(ref output, RawValue);
+      }
+      if (normal_ != null) {
+        _single_normal_codec.WriteTagAndValue(ref output, Normal);
+      }
+      if (worst_ != null) {
+        _single_worst_codec.WriteTagAndValue(ref output, Worst);
+      }
+      if (threshold_ != null) {
+        _single_threshold_codec.WriteTagAndValue(ref output, Threshold);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (rawValue_ != null) {
+        size += _single_rawValue_codec.CalculateSizeWithTag(RawValue);
+      }
+      if (normal_ != null) {
+        size += _single_normal_codec.CalculateSizeWithTag(Normal);
+      }
+      if (worst_ != null) {
+        size += _single_worst_codec.CalculateSizeWithTag(Worst);
+      }
+      if (threshold_ != null) {
+        size += _single_threshold_codec.CalculateSizeWithTag(Threshold);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(SmartAttributeDetail other) {
+      if (other == null) {
+        return;
+      }
+      if (other.rawValue_ != null) {
+        if (rawValue_ == null || other.RawValue != 0UL) {
+          RawValue = other.RawValue;
+        }
+      }
+      if (other.normal_ != null) {
+        if (normal_ == null || other.Normal != 0) {
+          Normal = other.Normal;
+        }
+      }
+      if (other.worst_ != null) {
+        if (worst_ == null || other.Worst != 0) {
+          Worst = other.Worst;
+        }
+      }
+      if (other.threshold_ != null) {
+        if (threshold_ == null || other.Threshold != 0) {
+          Threshold = other.Threshold;
+        }
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            ulong? value = _single_rawValue_codec.Read(ref input);
+            if (rawValue_ == null || value != 0UL) {
+              RawValue = value;
+            }
+            break;
+          }
+          case 18: {
+            uint? value = _single_normal_codec.Read(ref input);
+            if (normal_ == null || value != 0) {
+              Normal = value;
+            }
+            break;
+          }
+          case 26: {
+            uint? value = _single_worst_codec.Read(ref input);
+            if (worst_ == null || value != 0) {
+              Worst = value;
+            }
+            break;
+          }
+          case 34: {
+            uint? value = _single_threshold_codec.Read(ref input);
+            if (threshold_ == null || value != 0) {
+              Threshold = value;
+            }
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class NvmeCriticalWarning : pb::IMessage<NvmeCriticalWarning>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<NvmeCriticalWarning> _parser = new pb::MessageParser<NvmeCriticalWarning>(() => new NvmeCriticalWarning());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<NvmeCriticalWarning> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torritix.GalveVex.TelemetryData.DiskSmartInfoReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public NvmeCriticalWarning() {
+    }
+
+    public NvmeCriticalWarning(NvmeCriticalWarning other) : this() {
+      LowAvailableSpace = other.LowAvailableSpace;
+      OutOfTemperatureThreshold = other.OutOfTemperatureThreshold;
+      DegradedReliability = other.DegradedReliability;
+      ReadOnly = other.ReadOnly;
+      FailedVolatileMemoryBackupDevice = other.FailedVolatileMemoryBackupDevice;
+      UnreliablePersistentMemoryRegion = other.UnreliablePersistentMemoryRegion;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public NvmeCriticalWarning Clone() {
+      return new NvmeCriticalWarning(this);
+    }
+
+    /// <summary>Field number for the "LowAvailableSpace" field.</summary>
+    public const int LowAvailableSpaceFieldNumber = 1;
+    private static readonly pb::FieldCodec<bool?> _single_lowAvailableSpace_codec = pb::FieldCodec.ForStructWrapper<bool>(10);
+    private bool? lowAvailableSpace_;
+    public bool? LowAvailableSpace {
+      get { return lowAvailableSpace_; }
+      set {
+        lowAvailableSpace_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "OutOfTemperatureThreshold" field.</summary>
+    public const int OutOfTemperatureThresholdFieldNumber = 2;
+    private static readonly pb::FieldCodec<bool?> _single_outOfTemperatureThreshold_codec = pb::FieldCodec.ForStructWrapper<bool>(18);
+    private bool? outOfTemperatureThreshold_;
+    public bool? OutOfTemperatureThreshold {
+      get { return outOfTemperatureThreshold_; }
+      set {
+        outOfTemperatureThreshold_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DegradedReliability" field.</summary>
+    public const int DegradedReliabilityFieldNumber = 3;
+    private static readonly pb::FieldCodec<bool?> _single_degradedReliability_codec = pb::FieldCodec.ForStructWrapper<bool>(26);
+    private bool? degradedReliability_;
+    public bool? DegradedReliability {
+      get { return degradedReliability_; }
+      set {
+        degradedReliability_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ReadOnly" field.</summary>
+    public const int ReadOnlyFieldNumber = 4;
+    private static readonly pb::FieldCodec<bool?> _single_readOnly_codec = pb::FieldCodec.ForStructWrapper<bool>(34);
+    private bool? readOnly_;
+    public bool? ReadOnly {
+      get { return readOnly_; }
+      set {
+        readOnly_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "FailedVolatileMemoryBackupDevice" field.</summary>
+    public const int FailedVolatileMemoryBackupDeviceFieldNumber = 5;
+    private static readonly pb::FieldCodec<bool?> _single_failedVolatileMemoryBackupDevice_codec = pb::FieldCodec.ForStructWrapper<bool>(42);
+    private bool? failedVolatileMemoryBackupDevice_;
+    public bool? FailedVolatileMemoryBackupDevice {
+      get { return failedVolatileMemoryBackupDevice_; }
+      set {
+        failedVolatileMemoryBackupDevice_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "UnreliablePersistentMemoryRegion" field.</summary>
+    public const int UnreliablePersistentMemoryRegionFieldNumber = 6;
+    private static readonly pb::FieldCodec<bool?> _single_unreliablePersistentMemoryRegion_codec = pb::FieldCodec.ForStructWrapper<bool>(50);
+    private bool? unreliablePersistentMemoryRegion_;
+    public bool? UnreliablePersistentMemoryRegion {
+      get { return unreliablePersistentMemoryRegion_; }
+      set {
+        unreliablePersistentMemoryRegion_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as NvmeCriticalWarning);
+    }
+
+    public bool Equals(NvmeCriticalWarning other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (LowAvailableSpace != other.LowAvailableSpace) return false;
+      if (OutOfTemperatureThreshold != other.OutOfTemperatureThreshold) return false;
+      if (DegradedReliability != other.DegradedReliability) return false;
+      if (ReadOnly != other.ReadOnly) return false;
+      if (FailedVolatileMemoryBackupDevice != other.FailedVolatileMemoryBackupDevice) return false;
+      if (UnreliablePersistentMemoryRegion != other.UnreliablePersistentMemoryRegion) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (lowAvailableSpace_ != null) hash ^= LowAvailableSpace.GetHashCode();
+      if (outOfTemperatureThreshold_ != null) hash ^= OutOfTemperatureThreshold.GetHashCode();
+      if (degradedReliability_ != null) hash ^= DegradedReliability.GetHashCode();
+      if (readOnly_ != null) hash ^= ReadOnly.GetHashCode();
+      if (failedVolatileMemoryBackupDevice_ != null) hash ^= FailedVolatileMemoryBackupDevice.GetHashCode();
+      if (unreliablePersistentMemoryRegion_ != null) hash ^= UnreliablePersistentMemoryRegion.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (lowAvailableSpace_ != null) {
+        _single_lowAvailableSpace_codec.WriteTagAndValue(ref output, LowAvailableSpace);
+      }
+      if (outOfTemperatureThreshold_ != null) {
+        _single_outOfTemperatureThreshold_codec.WriteTagAndValue(ref output, OutOfTemperatureThreshold);
+      }
+      if (degradedReliability_ != null) {
+        _single_degradedReliability_codec.WriteTagAndValue(ref output, DegradedReliability);
+      }
+      if (readOnly_ != null) {
+        _single_readOnly_codec.WriteTagAndValue(ref output, ReadOnly);
+      }
+      if (failedVolatileMemoryBackupDevice_ != null) {
+        _single_failedVolatileMemoryBackupDevice_codec.WriteTagAndValue(ref output, FailedVolatileMemoryBackupDevice);
+      }
+      if (unreliablePersistentMemoryRegion_ != null) {
+        _single_unreliablePersistentMemoryRegion_codec.WriteTagAndValue(ref output, UnreliablePersistentMemoryRegion);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (lowAvailableSpace_ != null) {
+        size += _single_lowAvailableSpace_codec.CalculateSizeWithTag(LowAvailableSpace);
+      }
+      if (outOfTemperatureThreshold_ != null) {
+        size += _single_outOfTemperatureThreshold_codec.CalculateSizeWithTag(OutOfTemperatureThreshold);
+      }
+      if (degradedReliability_ != null) {
+        size += _single_degradedReliability_codec.CalculateSizeWithTag(DegradedReliability);
+      }
+      if (readOnly_ != null) {
+        size += _single_readOnly_codec.CalculateSizeWithTag(ReadOnly);
+      }
+      if (failedVolatileMemoryBackupDevice_ != null) {
+        size += _single_failedVolatileMemoryBackupDevice_codec.CalculateSizeWithTag(FailedVolatileMemoryBackupDevice);
+      }
+      if (unreliablePersistentMemoryRegion_ != null) {
+        size += _single_unreliablePersistentMemoryRegion_codec.CalculateSizeWithTag(UnreliablePersistentMemoryRegion);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(NvmeCriticalWarning other) {
+      if (other == null) {
+        return;
+      }
+      if (other.lowAvailableSpace_ != null) {
+        if (lowAvailableSpace_ == null || other.LowAvailableSpace != false) {
+          LowAvailableSpace = other.LowAvailableSpace;
+        }
+      }
+      if (other.outOfTemperatureThreshold_ != null) {
+        if (outOfTemperatureThreshold_ == null || other.OutOfTemperatureThreshold != false) {
+          OutOfTemperatureThreshold = other.OutOfTemperatureThreshold;
+        }
+      }
+      if (other.degradedReliability_ != null) {
+        if (degradedReliability_ == null || other.DegradedReliability != false) {
+          DegradedReliability = other.DegradedReliability;
+        }
+      }
+      if (other.readOnly_ != null) {
+        if (readOnly_ == null || other.ReadOnly != false) {
+          ReadOnly = other.ReadOnly;
+        }
+      }
+      if (other.failedVolatileMemoryBackupDevice_ != null) {
+        if (failedVolatileMemoryBackupDevice_ == null || other.FailedVolatileMemoryBackupDevice != false) {
+          FailedVolatileMemoryBackupDevice = other.FailedVolatileMemoryBackupDevice;
+        }
+      }
+      if (other.unreliablePersistentMemoryRegion_ != null) {
+        if (unreliablePersistentMemoryRegion_ == null || other.UnreliablePersistentMemoryRegion != false) {
+          UnreliablePersistentMemoryRegion = other.UnreliablePersistentMemoryRegion;
+        }
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            bool? value = _single_lowAvailableSpace_codec.Read(ref input);
+            if (lowAvailableSpace_ == null || value != false) {
+              LowAvailableSpace = value;
+            }
+            break;
+          }
+          case 18: {
+            bool? value = _single_outOfTemperatureThreshold_codec.Read(ref input);
+            if (outOfTemperatureThreshold_ == null || value != false) {
+              OutOfTemperatureThreshold = value;
+            }
+            break;
+          }
+          case 26: {
+            bool? value = _single_degradedReliability_codec.Read(ref input);
+            if (degradedReliability_ == null || value != false) {
+              DegradedReliability = value;
+            }
+            break;
+          }
+          case 34: {
+            bool? value = _single_readOnly_codec.Read(ref input);
+            if (readOnly_ == null || value != false) {
+              ReadOnly = value;
+            }
+            break;
+          }
+          case 42: {
+            bool? value = _single_failedVolatileMemoryBackupDevice_codec.Read(ref input);
+            if (failedVolatileMemoryBackupDevice_ == null || value != false) {
+              FailedVolatileMemoryBackupDevice = value;
+            }
+            break;
+          }
+          case 50: {
+            bool? value = _single_unreliablePersistentMemoryRegion_codec.Read(ref input);
+            if (unreliablePersistentMemoryRegion_ == null || value != false) {
+              UnreliablePersistentMemoryRegion = value;
+            }
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class NvmeEnduranceGroupCriticalWarningSummary : pb::IMessage<NvmeEnduranceGroupCriticalWarningSummary>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<NvmeEnduranceGroupCriticalWarningSummary> _parser = new pb::MessageParser<NvmeEnduranceGroupCriticalWarningSummary>(() => new NvmeEnduranceGroupCriticalWarningSummary());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<NvmeEnduranceGroupCriticalWarningSummary> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torritix.GalveVex.TelemetryData.DiskSmartInfoReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public NvmeEnduranceGroupCriticalWarningSummary() {
+    }
+
+    public NvmeEnduranceGroupCriticalWarningSummary(NvmeEnduranceGroupCriticalWarningSummary other) : this() {
+      LowAvailableSpareCapacity = other.LowAvailableSpareCapacity;
+      DegradedReliability = other.DegradedReliability;
+      ReadOnly = other.ReadOnly;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public NvmeEnduranceGroupCriticalWarningSummary Clone() {
+      return new NvmeEnduranceGroupCriticalWarningSummary(this);
+    }
+
+    /// <summary>Field number for the "LowAvailableSpareCapacity" field.</summary>
+    public const int LowAvailableSpareCapacityFieldNumber = 1;
+    private static readonly pb::FieldCodec<bool?> _single_lowAvailableSpareCapacity_codec = pb::FieldCodec.ForStructWrapper<bool>(10);
+    private bool? lowAvailableSpareCapacity_;
+    public bool? LowAvailableSpareCapacity {
+      get { return lowAvailableSpareCapacity_; }
+      set {
+        lowAvailableSpareCapacity_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DegradedReliability" field.</summary>
+    public const int DegradedReliabilityFieldNumber = 2;
+    private static readonly pb::FieldCodec<bool?> _single_degradedReliability_codec = pb::FieldCodec.ForStructWrapper<bool>(18);
+    private bool? degradedReliability_;
+    public bool? DegradedReliability {
+      get { return degradedReliability_; }
+      set {
+        degradedReliability_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ReadOnly" field.</summary>
+    public const int ReadOnlyFieldNumber = 3;
+    private static readonly pb::FieldCodec<bool?> _single_readOnly_codec = pb::FieldCodec.ForStructWrapper<bool>(26);
+    private bool? readOnly_;
+    public bool? ReadOnly {
+      get { return readOnly_; }
+      set {
+        readOnly_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as NvmeEnduranceGroupCriticalWarningSummary);
+    }
+
+    public bool Equals(NvmeEnduranceGroupCriticalWarningSummary other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (LowAvailableSpareCapacity != other.LowAvailableSpareCapacity) return false;
+      if (DegradedReliability != other.DegradedReliability) return false;
+      if (ReadOnly != other.ReadOnly) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (lowAvailableSpareCapacity_ != null) hash ^= LowAvailableSpareCapacity.GetHashCode();
+      if (degradedReliability_ != null) hash ^= DegradedReliability.GetHashCode();
+      if (readOnly_ != null) hash ^= ReadOnly.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (lowAvailableSpareCapacity_ != null) {
+        _single_lowAvailableSpareCapacity_codec.WriteTagAndValue(ref output, LowAvailableSpareCapacity);
+      }
+      if (degradedReliability_ != null) {
+        _single_degradedReliability_codec.WriteTagAndValue(ref output, DegradedReliability);
+      }
+      if (readOnly_ != null) {
+        _single_readOnly_codec.WriteTagAndValue(ref output, ReadOnly);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (lowAvailableSpareCapacity_ != null) {
+        size += _single_lowAvailableSpareCapacity_codec.CalculateSizeWithTag(LowAvailableSpareCapacity);
+      }
+      if (degradedReliability_ != null) {
+        size += _single_degradedReliability_codec.CalculateSizeWithTag(DegradedReliability);
+      }
+      if (readOnly_ != null) {
+        size += _single_readOnly_codec.CalculateSizeWithTag(ReadOnly);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(NvmeEnduranceGroupCriticalWarningSummary other) {
+      if (other == null) {
+        return;
+      }
+      if (other.lowAvailableSpareCapacity_ != null) {
+        if (lowAvailableSpareCapacity_ == null || other.LowAvailableSpareCapacity != false) {
+          LowAvailableSpareCapacity = other.LowAvailableSpareCapacity;
+        }
+      }
+      if (other.degradedReliability_ != null) {
+        if (degradedReliability_ == null || other.DegradedReliability != false) {
+          DegradedReliability = other.DegradedReliability;
+        }
+      }
+      if (other.readOnly_ != null) {
+        if (readOnly_ == null || other.ReadOnly != false) {
+          ReadOnly = other.ReadOnly;
+        }
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            bool? value = _single_lowAvailableSpareCapacity_codec.Read(ref input);
+            if (lowAvailableSpareCapacity_ == null || value != false) {
+              LowAvailableSpareCapacity = value;
+            }
+            break;
+          }
+          case 18: {
+            bool? value = _single_degradedReliability_codec.Read(ref input);
+            if (degradedReliability_ == null || value != false) {
+              DegradedReliability = value;
+            }
+            break;
+          }
+          case 26: {
+            bool? value = _single_readOnly_codec.Read(ref input);
+            if (readOnly_ == null || value != false) {
+              ReadOnly = value;
+            }
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class NvmeHealthInfo : pb::IMessage<NvmeHealthInfo>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<NvmeHealthInfo> _parser = new pb::MessageParser<NvmeHealthInfo>(() => new NvmeHealthInfo());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<NvmeHealthInfo> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torritix.GalveVex.TelemetryData.DiskSmartInfoReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public NvmeHealthInfo() {
+    }
+
+    public NvmeHealthInfo(NvmeHealthInfo other) : this() {
+      CompositeTemperature = other.CompositeTemperature;
+      AvailableSpare = other.AvailableSpare;
+      AvailableSpareThreshold = other.AvailableSpareThreshold;
+      PercentageUsed = other.PercentageUsed;
+      DataUnitRead = other.DataUnitRead;
+      DataUnitWritten = other.DataUnitWritten;
+      HostReadCommands = other.HostReadCommands;
+      HostWrittenCommands = other.HostWrittenCommands;
+      ControllerBusyTime = other.ControllerBusyTime;
+      PowerCycles = other.PowerCycles;
+      PowerOnHours = other.PowerOnHours;
+      UnsafeShutdowns = other.UnsafeShutdowns;
+      MediaAndDataIntegrityErrors = other.MediaAndDataIntegrityErrors;
+      NumberOfErrorInfoLogEntries = other.NumberOfErrorInfoLogEntries;
+      WarningCompositeTemperatureTime = other.WarningCompositeTemperatureTime;
+      CriticalCompositeTemperatureTime = other.CriticalCompositeTemperatureTime;
+      TemperatureSensor1 = other.TemperatureSensor1;
+      TemperatureSensor2 = other.TemperatureSensor2;
+      TemperatureSensor3 = other.TemperatureSensor3;
+      TemperatureSensor4 = other.TemperatureSensor4;
+      TemperatureSensor5 = other.TemperatureSensor5;
+      TemperatureSensor6 = other.TemperatureSensor6;
+      TemperatureSensor7 = other.TemperatureSensor7;
+      TemperatureSensor8 = other.TemperatureSensor8;
+      ThermalMgmtTemperature1TransitionCount = other.ThermalMgmtTemperature1TransitionCount;
+      ThermalMgmtTemperature2TransitionCount = other.ThermalMgmtTemperature2TransitionCount;
+      TotalTimeForThermalMgmtTemperature1 = other.TotalTimeForThermalMgmtTemperature1;
+      TotalTimeForThermalMgmtTemperature2 = other.TotalTimeForThermalMgmtTemperature2;
+      criticalWarning_ = other.criticalWarning_ != null ? other.criticalWarning_.Clone() : null;
+      enduranceGroupCriticalWarningSummary_ = other.enduranceGroupCriticalWarningSummary_ != null ? other.enduranceGroupCriticalWarningSummary_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public NvmeHealthInfo Clone() {
+      return new NvmeHealthInfo(this);
+    }
+
+    /// <summary>Field number for the "CompositeTemperature" field.</summary>
+    public const int CompositeTemperatureFieldNumber = 1;
+    private static readonly pb::FieldCodec<int?> _single_compositeTemperature_codec = pb::FieldCodec.ForStructWrapper<int>(10);
+    private int? compositeTemperature_;
+    public int? CompositeTemperature {
+      get { return compositeTemperature_; }
+      set {
+        compositeTemperature_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "AvailableSpare" field.</summary>
+    public const int AvailableSpareFieldNumber = 2;
+    private static readonly pb::FieldCodec<uint?> _single_availableSpare_codec = pb::FieldCodec.ForStructWrapper<uint>(18);
+    private uint? availableSpare_;
+    public uint? AvailableSpare {
+      get { return availableSpare_; }
+      set {
+        availableSpare_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "AvailableSpareThreshold" field.</summary>
+    public const int AvailableSpareThresholdFieldNumber = 3;
+    private static readonly pb::FieldCodec<uint?> _single_availableSpareThreshold_codec = pb::FieldCodec.ForStructWrapper<uint>(26);
+    private uint? availableSpareThreshold_;
+    public uint? AvailableSpareThreshold {
+      get { return availableSpareThreshold_; }
+      set {
+        availableSpareThreshold_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "PercentageUsed" field.</summary>
+    public const int PercentageUsedFieldNumber = 4;
+    private static readonly pb::FieldCodec<uint?> _single_percentageUsed_codec = pb::FieldCodec.ForStructWrapper<uint>(34);
+    private uint? percentageUsed_;
+    public uint? PercentageUsed {
+      get { return percentageUsed_; }
+      set {
+        percentageUsed_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DataUnitRead" field.</summary>
+    public const int DataUnitReadFieldNumber = 5;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_dataUnitRead_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(42);
+    private pb::ByteString dataUnitRead_;
+    public pb::ByteString DataUnitRead {
+      get { return dataUnitRead_; }
+      set {
+        dataUnitRead_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "DataUnitWritten" field.</summary>
+    public const int DataUnitWrittenFieldNumber = 6;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_dataUnitWritten_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(50);
+    private pb::ByteString dataUnitWritten_;
+    public pb::ByteString DataUnitWritten {
+      get { return dataUnitWritten_; }
+      set {
+        dataUnitWritten_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "HostReadCommands" field.</summary>
+    public const int HostReadCommandsFieldNumber = 7;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_hostReadCommands_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(58);
+    private pb::ByteString hostReadCommands_;
+    public pb::ByteString HostReadCommands {
+      get { return hostReadCommands_; }
+      set {
+        hostReadCommands_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "HostWrittenCommands" field.</summary>
+    public const int HostWrittenCommandsFieldNumber = 8;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_hostWrittenCommands_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(66);
+    private pb::ByteString hostWrittenCommands_;
+    public pb::ByteString HostWrittenCommands {
+      get { return hostWrittenCommands_; }
+      set {
+        hostWrittenCommands_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ControllerBusyTime" field.</summary>
+    public const int ControllerBusyTimeFieldNumber = 9;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_controllerBusyTime_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(74);
+    private pb::ByteString controllerBusyTime_;
+    public pb::ByteString ControllerBusyTime {
+      get { return controllerBusyTime_; }
+      set {
+        controllerBusyTime_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "PowerCycles" field.</summary>
+    public const int PowerCyclesFieldNumber = 10;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_powerCycles_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(82);
+    private pb::ByteString powerCycles_;
+    public pb::ByteString PowerCycles {
+      get { return powerCycles_; }
+      set {
+        powerCycles_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "PowerOnHours" field.</summary>
+    public const int PowerOnHoursFieldNumber = 11;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_powerOnHours_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(90);
+    private pb::ByteString powerOnHours_;
+    public pb::ByteString PowerOnHours {
+      get { return powerOnHours_; }
+      set {
+        powerOnHours_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "UnsafeShutdowns" field.</summary>
+    public const int UnsafeShutdownsFieldNumber = 12;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_unsafeShutdowns_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(98);
+    private pb::ByteString unsafeShutdowns_;
+    public pb::ByteString UnsafeShutdowns {
+      get { return unsafeShutdowns_; }
+      set {
+        unsafeShutdowns_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "MediaAndDataIntegrityErrors" field.</summary>
+    public const int MediaAndDataIntegrityErrorsFieldNumber = 13;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_mediaAndDataIntegrityErrors_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(106);
+    private pb::ByteString mediaAndDataIntegrityErrors_;
+    public pb::ByteString MediaAndDataIntegrityErrors {
+      get { return mediaAndDataIntegrityErrors_; }
+      set {
+        mediaAndDataIntegrityErrors_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "NumberOfErrorInfoLogEntries" field.</summary>
+    public const int NumberOfErrorInfoLogEntriesFieldNumber = 14;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_numberOfErrorInfoLogEntries_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(114);
+    private pb::ByteString numberOfErrorInfoLogEntries_;
+    public pb::ByteString NumberOfErrorInfoLogEntries {
+      get { return numberOfErrorInfoLogEntries_; }
+      set {
+        numberOfErrorInfoLogEntries_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "WarningCompositeTemperatureTime" field.</summary>
+    public const int WarningCompositeTemperatureTimeFieldNumber = 15;
+    private static readonly pb::FieldCodec<uint?> _single_warningCompositeTemperatureTime_codec = pb::FieldCodec.ForStructWrapper<uint>(122);
+    private uint? warningCompositeTemperatureTime_;
+    public uint? WarningCompositeTemperatureTime {
+      get { return warningCompositeTemperatureTime_; }
+      set {
+        warningCompositeTemperatureTime_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CriticalCompositeTemperatureTime" field.</summary>
+    public const int CriticalCompositeTemperatureTimeFieldNumber = 16;
+    private static readonly pb::FieldCodec<uint?> _single_criticalCompositeTemperatureTime_codec = pb::FieldCodec.ForStructWrapper<uint>(130);
+    private uint? criticalCompositeTemperatureTime_;
+    public uint? CriticalCompositeTemperatureTime {
+      get { return criticalCompositeTemperatureTime_; }
+      set {
+        criticalCompositeTemperatureTime_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TemperatureSensor1" field.</summary>
+    public const int TemperatureSensor1FieldNumber = 17;
+    private static readonly pb::FieldCodec<int?> _single_temperatureSensor1_codec = pb::FieldCodec.ForStructWrapper<int>(138);
+    private int? temperatureSensor1_;
+    public int? TemperatureSensor1 {
+      get { return temperatureSensor1_; }
+      set {
+        temperatureSensor1_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TemperatureSensor2" field.</summary>
+    public const int TemperatureSensor2FieldNumber = 18;
+    private static readonly pb::FieldCodec<int?> _single_temperatureSensor2_codec = pb::FieldCodec.ForStructWrapper<int>(146);
+    private int? temperatureSensor2_;
+    public int? TemperatureSensor2 {
+      get { return temperatureSensor2_; }
+      set {
+        temperatureSensor2_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TemperatureSensor3" field.</summary>
+    public const int TemperatureSensor3FieldNumber = 19;
+    private static readonly pb::FieldCodec<int?> _single_temperatureSensor3_codec = pb::FieldCodec.ForStructWrapper<int>(154);
+    private int? temperatureSensor3_;
+    public int? TemperatureSensor3 {
+      get { return temperatureSensor3_; }
+      set {
+        temperatureSensor3_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TemperatureSensor4" field.</summary>
+    public const int TemperatureSensor4FieldNumber = 20;
+    private static readonly pb::FieldCodec<int?> _single_temperatureSensor4_codec = pb::FieldCodec.ForStructWrapper<int>(162);
+    private int? temperatureSensor4_;
+    public int? TemperatureSensor4 {
+      get { return temperatureSensor4_; }
+      set {
+        temperatureSensor4_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TemperatureSensor5" field.</summary>
+    public const int TemperatureSensor5FieldNumber = 21;
+    private static readonly pb::FieldCodec<int?> _single_temperatureSensor5_codec = pb::FieldCodec.ForStructWrapper<int>(170);
+    private int? temperatureSensor5_;
+    public int? TemperatureSensor5 {
+      get { return temperatureSensor5_; }
+      set {
+        temperatureSensor5_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TemperatureSensor6" field.</summary>
+    public const int TemperatureSensor6FieldNumber = 22;
+    private static readonly pb::FieldCodec<int?> _single_temperatureSensor6_codec = pb::FieldCodec.ForStructWrapper<int>(178);
+    private int? temperatureSensor6_;
+    public int? TemperatureSensor6 {
+      get { return temperatureSensor6_; }
+      set {
+        temperatureSensor6_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TemperatureSensor7" field.</summary>
+    public const int TemperatureSensor7FieldNumber = 23;
+    private static readonly pb::FieldCodec<int?> _single_temperatureSensor7_codec = pb::FieldCodec.ForStructWrapper<int>(186);
+    private int? temperatureSensor7_;
+    public int? TemperatureSensor7 {
+      get { return temperatureSensor7_; }
+      set {
+        temperatureSensor7_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TemperatureSensor8" field.</summary>
+    public const int TemperatureSensor8FieldNumber = 24;
+    private static readonly pb::FieldCodec<int?> _single_temperatureSensor8_codec = pb::FieldCodec.ForStructWrapper<int>(194);
+    private int? temperatureSensor8_;
+    public int? TemperatureSensor8 {
+      get { return temperatureSensor8_; }
+      set {
+        temperatureSensor8_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ThermalMgmtTemperature1TransitionCount" field.</summary>
+    public const int ThermalMgmtTemperature1TransitionCountFieldNumber = 25;
+    private static readonly pb::FieldCodec<uint?> _single_thermalMgmtTemperature1TransitionCount_codec = pb::FieldCodec.ForStructWrapper<uint>(202);
+    private uint? thermalMgmtTemperature1TransitionCount_;
+    public uint? ThermalMgmtTemperature1TransitionCount {
+      get { return thermalMgmtTemperature1TransitionCount_; }
+      set {
+        thermalMgmtTemperature1TransitionCount_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ThermalMgmtTemperature2TransitionCount" field.</summary>
+    public const int ThermalMgmtTemperature2TransitionCountFieldNumber = 26;
+    private static readonly pb::FieldCodec<uint?> _single_thermalMgmtTemperature2TransitionCount_codec = pb::FieldCodec.ForStructWrapper<uint>(210);
+    private uint? thermalMgmtTemperature2TransitionCount_;
+    public uint? ThermalMgmtTemperature2TransitionCount {
+      get { return thermalMgmtTemperature2TransitionCount_; }
+      set {
+        thermalMgmtTemperature2TransitionCount_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TotalTimeForThermalMgmtTemperature1" field.</summary>
+    public const int TotalTimeForThermalMgmtTemperature1FieldNumber = 27;
+    private static readonly pb::FieldCodec<uint?> _single_totalTimeForThermalMgmtTemperature1_codec = pb::FieldCodec.ForStructWrapper<uint>(218);
+    private uint? totalTimeForThermalMgmtTemperature1_;
+    public uint? TotalTimeForThermalMgmtTemperature1 {
+      get { return totalTimeForThermalMgmtTemperature1_; }
+      set {
+        totalTimeForThermalMgmtTemperature1_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TotalTimeForThermalMgmtTemperature2" field.</summary>
+    public const int TotalTimeForThermalMgmtTemperature2FieldNumber = 28;
+    private static readonly pb::FieldCodec<uint?> _single_totalTimeForThermalMgmtTemperature2_codec = pb::FieldCodec.ForStructWrapper<uint>(226);
+    private uint? totalTimeForThermalMgmtTemperature2_;
+    public uint? TotalTimeForThermalMgmtTemperature2 {
+      get { return totalTimeForThermalMgmtTemperature2_; }
+      set {
+        totalTimeForThermalMgmtTemperature2_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CriticalWarning" field.</summary>
+    public const int CriticalWarningFieldNumber = 29;
+    private global::Torritix.GalveVex.TelemetryData.NvmeCriticalWarning criticalWarning_;
+    public global::Torritix.GalveVex.TelemetryData.NvmeCriticalWarning CriticalWarning {
+      get { return criticalWarning_; }
+      set {
+        criticalWarning_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "EnduranceGroupCriticalWarningSummary" field.</summary>
+    public const int EnduranceGroupCriticalWarningSummaryFieldNumber = 30;
+    private global::Torritix.GalveVex.TelemetryData.NvmeEnduranceGroupCriticalWarningSummary enduranceGroupCriticalWarningSummary_;
+    public global::Torritix.GalveVex.TelemetryData.NvmeEnduranceGroupCriticalWarningSummary EnduranceGroupCriticalWarningSummary {
+      get { return enduranceGroupCriticalWarningSummary_; }
+      set {
+        enduranceGroupCriticalWarningSummary_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as NvmeHealthInfo);
+    }
+
+    public bool Equals(NvmeHealthInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (CompositeTemperature != other.CompositeTemperature) return false;
+      if (AvailableSpare != other.AvailableSpare) return false;
+      if (AvailableSpareThreshold != other.AvailableSpareThreshold) return false;
+      if (PercentageUsed != other.PercentageUsed) return false;
+      if (DataUnitRead != other.DataUnitRead) return false;
+      if (DataUnitWritten != other.DataUnitWritten) return false;
+      if (HostReadCommands != other.HostReadCommands) return false;
+      if (HostWrittenCommands != other.HostWrittenCommands) return false;
+      if (ControllerBusyTime != other.ControllerBusyTime) return false;
+      if (PowerCycles != other.PowerCycles) return false;
+      if (PowerOnHours != other.PowerOnHours) return false;
+      if (UnsafeShutdowns != other.UnsafeShutdowns) return false;
+      if (MediaAndDataIntegrityErrors != other.MediaAndDataIntegrityErrors) return false;
+      if (NumberOfErrorInfoLogEntries != other.NumberOfErrorInfoLogEntries) return false;
+      if (WarningCompositeTemperatureTime != other.WarningCompositeTemperatureTime) return false;
+      if (CriticalCompositeTemperatureTime != other.CriticalCompositeTemperatureTime) return false;
+      if (TemperatureSensor1 != other.TemperatureSensor1) return false;
+      if (TemperatureSensor2 != other.TemperatureSensor2) return false;
+      if (TemperatureSensor3 != other.TemperatureSensor3) return false;
+      if (TemperatureSensor4 != other.TemperatureSensor4) return false;
+      if (TemperatureSensor5 != other.TemperatureSensor5) return false;
+      if (TemperatureSensor6 != other.TemperatureSensor6) return false;
+      if (TemperatureSensor7 != other.TemperatureSensor7) return false;
+      if (TemperatureSensor8 != other.TemperatureSensor8) return false;
+      if (ThermalMgmtTemperature1TransitionCount != other.ThermalMgmtTemperature1TransitionCount) return false;
+      if (ThermalMgmtTemperature2TransitionCount != other.ThermalMgmtTemperature2TransitionCount) return false;
+      if (TotalTimeForThermalMgmtTemperature1 != other.TotalTimeForThermalMgmtTemperature1) return false;
+      if (TotalTimeForThermalMgmtTemperature2 != other.TotalTimeForThermalMgmtTemperature2) return false;
+      if (!object.Equals(CriticalWarning, other.CriticalWarning)) return false;
+      if (!object.Equals(EnduranceGroupCriticalWarningSummary, other.EnduranceGroupCriticalWarningSummary)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (compositeTemperature_ != null) hash ^= CompositeTemperature.GetHashCode();
+      if (availableSpare_ != null) hash ^= AvailableSpare.GetHashCode();
+      if (availableSpareThreshold_ != null) hash ^= AvailableSpareThreshold.GetHashCode();
+      if (percentageUsed_ != null) hash ^= PercentageUsed.GetHashCode();
+      if (dataUnitRead_ != null) hash ^= DataUnitRead.GetHashCode();
+      if (dataUnitWritten_ != null) hash ^= DataUnitWritten.GetHashCode();
+      if (hostReadCommands_ != null) hash ^= HostReadCommands.GetHashCode();
+      if (hostWrittenCommands_ != null) hash ^= HostWrittenCommands.GetHashCode();
+      if (controllerBusyTime_ != null) hash ^= ControllerBusyTime.GetHashCode();
+      if (powerCycles_ != null) hash ^= PowerCycles.GetHashCode();
+      if (powerOnHours_ != null) hash ^= PowerOnHours.GetHashCode();
+      if (unsafeShutdowns_ != null) hash ^= UnsafeShutdowns.GetHashCode();
+      if (mediaAndDataIntegrityErrors_ != null) hash ^= MediaAndDataIntegrityErrors.GetHashCode();
+      if (numberOfErrorInfoLogEntries_ != null) hash ^= NumberOfErrorInfoLogEntries.GetHashCode();
+      if (warningCompositeTemperatureTime_ != null) hash ^= WarningCompositeTemperatureTime.GetHashCode();
+      if (criticalCompositeTemperatureTime_ != null) hash ^= CriticalCompositeTemperatureTime.GetHashCode();
+      if (temperatureSensor1_ != null) hash ^= TemperatureSensor1.GetHashCode();
+      if (temperatureSensor2_ != null) hash ^= TemperatureSensor2.GetHashCode();
+      if (temperatureSensor3_ != null) hash ^= TemperatureSensor3.GetHashCode();
+      if (temperatureSensor4_ != null) hash ^= TemperatureSensor4.GetHashCode();
+      if (temperatureSensor5_ != null) hash ^= TemperatureSensor5.GetHashCode();
+      if (temperatureSensor6_ != null) hash ^= TemperatureSensor6.GetHashCode();
+      if (temperatureSensor7_ != null) hash ^= TemperatureSensor7.GetHashCode();
+      if (temperatureSensor8_ != null) hash ^= TemperatureSensor8.GetHashCode();
+      if (thermalMgmtTemperature1TransitionCount_ != null) hash ^= ThermalMgmtTemperature1TransitionCount.GetHashCode();
+      if (thermalMgmtTemperature2TransitionCount_ != null) hash ^= ThermalMgmtTemperature2TransitionCount.GetHashCode();
+      if (totalTimeForThermalMgmtTemperature1_ != null) hash ^= TotalTimeForThermalMgmtTemperature1.GetHashCode();
+      if (totalTimeForThermalMgmtTemperature2_ != null) hash ^= TotalTimeForThermalMgmtTemperature2.GetHashCode();
+      if (criticalWarning_ != null) hash ^= CriticalWarning.GetHashCode();
+      if (enduranceGroupCriticalWarningSummary_ != null) hash ^= EnduranceGroupCriticalWarningSummary.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (compositeTemperature_ != null) {
+        _single_compositeTemperature_codec.WriteTagAndValue(ref output, CompositeTemperature);
+      }
+      if (availableSpare_ != null) {
+        _single_availableSpare_codec.WriteTagAndValue(ref output, AvailableSpare);
+      }
+      if (availableSpareThreshold_ != null) {
+        _single_availableSpareThreshold_codec.WriteTagAndValue(ref output, AvailableSpareThreshold);
+      }
+      if (percentageUsed_ != null) {
+        _single_percentageUsed_codec.WriteTagAndValue(ref output, PercentageUsed);
+      }
+      if (dataUnitRead_ != null) {
+        _single_dataUnitRead_codec.WriteTagAndValue(ref output, DataUnitRead);
+      }
+      if (dataUnitWritten_ != null) {
+        _single_dataUnitWritten_codec.WriteTagAndValue(ref output, DataUnitWritten);
+      }
+      if (hostReadCommands_ != null) {
+        _single_hostReadCommands_codec.WriteTagAndValue(ref output, HostReadCommands);
+      }
+      if (hostWrittenCommands_ != null) {
+        _single_hostWrittenCommands_codec.WriteTagAndValue(ref output, HostWrittenCommands);
+      }
+      if (controllerBusyTime_ != null) {
+        _single_controllerBusyTime_codec.WriteTagAndValue(ref output, ControllerBusyTime);
+      }
+      if (powerCycles_ != null) {
+        _single_powerCycles_codec.WriteTagAndValue(ref output, PowerCycles);
+      }
+      if (powerOnHours_ != null) {
+        _single_powerOnHours_codec.WriteTagAndValue(ref output, PowerOnHours);
+      }
+      if (unsafeShutdowns_ != null) {
+        _single_unsafeShutdowns_codec.WriteTagAndValue(ref output, UnsafeShutdowns);
+      }
+      if (mediaAndDataIntegrityErrors_ != null) {
+        _single_mediaAndDataIntegrityErrors_codec.WriteTagAndValue(ref output, MediaAndDataIntegrityErrors);
+      }
+      if (numberOfErrorInfoLogEntries_ != null) {
+        _single_numberOfErrorInfoLogEntries_codec.WriteTagAndValue(ref output, NumberOfErrorInfoLogEntries);
+      }
+      if (warningCompositeTemperatureTime_ != null) {
+        _single_warningCompositeTemperatureTime_codec.WriteTagAndValue(ref output, WarningCompositeTemperatureTime);
+      }
+      if (criticalCompositeTemperatureTime_ != null) {
+        _single_criticalCompositeTemperatureTime_codec.WriteTagAndValue(ref output, CriticalCompositeTemperatureTime);
+      }
+      if (temperatureSensor1_ != null) {
+        _single_temperatureSensor1_codec.WriteTagAndValue(ref output, TemperatureSensor1);
+      }
+      if (temperatureSensor2_ != null) {
+        _single_temperatureSensor2_codec.WriteTagAndValue(ref output, TemperatureSensor2);
+      }
+      if (temperatureSensor3_ != null) {
+        _single_temperatureSensor3_codec.WriteTagAndValue(ref output, TemperatureSensor3);
+      }
+      if (temperatureSensor4_ != null) {
+        _single_temperatureSensor4_codec.WriteTagAndValue(ref output, TemperatureSensor4);
+      }
+      if (temperatureSensor5_ != null) {
+        _single_temperatureSensor5_codec.WriteTagAndValue(ref output, TemperatureSensor5);
+      }
+      if (temperatureSensor6_ != null) {
+        _single_temperatureSensor6_codec.WriteTagAndValue(ref output, TemperatureSensor6);
+      }
+      if (temperatureSensor7_ != null) {
+        _single_temperatureSensor7_codec.WriteTagAndValue(ref output, TemperatureSensor7);
+      }
+      if (temperatureSensor8_ != null) {
+        _single_temperatureSensor8_codec.WriteTagAndValue(ref output, TemperatureSensor8);
+      }
+      if (thermalMgmtTemperature1TransitionCount_ != null) {
+        _single_thermalMgmtTemperature1TransitionCount_codec.WriteTagAndValue(ref output, ThermalMgmtTemperature1TransitionCount);
+      }
+      if (thermalMgmtTemperature2TransitionCount_ != null) {
+        _single_thermalMgmtTemperature2TransitionCount_codec.WriteTagAndValue(ref output, ThermalMgmtTemperature2TransitionCount);
+      }
+      if (totalTimeForThermalMgmtTemperature1_ != null) {
+        _single_totalTimeForThermalMgmtTemperature1_codec.WriteTagAndValue(ref output, TotalTimeForThermalMgmtTemperature1);
+      }
+      if (totalTimeForThermalMgmtTemperature2_ != null) {
+        _single_totalTimeForThermalMgmtTemperature2_codec.WriteTagAndValue(ref output, TotalTimeForThermalMgmtTemperature2);
+      }
+      if (criticalWarning_ != null) {
+        output.WriteRawTag(234, 1);
+        output.WriteMessage(CriticalWarning);
+      }
+      if (enduranceGroupCriticalWarningSummary_ != null) {
+        output.WriteRawTag(242, 1);
+        output.WriteMessage(EnduranceGroupCriticalWarningSummary);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (compositeTemperature_ != null) {
+        size += _single_compositeTemperature_codec.CalculateSizeWithTag(CompositeTemperature);
+      }
+      if (availableSpare_ != null) {
+        size += _single_availableSpare_codec.CalculateSizeWithTag(AvailableSpare);
+      }
+      if (availableSpareThreshold_ != null) {
+        size += _single_availableSpareThreshold_codec.CalculateSizeWithTag(AvailableSpareThreshold);
+      }
+      if (percentageUsed_ != null) {
+        size += _single_percentageUsed_codec.CalculateSizeWithTag(PercentageUsed);
+      }
+      if (dataUnitRead_ != null) {
+        size += _single_dataUnitRead_codec.CalculateSizeWithTag(DataUnitRead);
+      }
+      if (dataUnitWritten_ != null) {
+        size += _single_dataUnitWritten_codec.CalculateSizeWithTag(DataUnitWritten);
+      }
+      if (hostReadCommands_ != null) {
+        size += _single_hostReadCommands_codec.CalculateSizeWithTag(HostReadCommands);
+      }
+      if (hostWrittenCommands_ != null) {
+        size += _single_hostWrittenCommands_codec.CalculateSizeWithTag(HostWrittenCommands);
+      }
+      if (controllerBusyTime_ != null) {
+        size += _single_controllerBusyTime_codec.CalculateSizeWithTag(ControllerBusyTime);
+      }
+      if (powerCycles_ != null) {
+        size += _single_powerCycles_codec.CalculateSizeWithTag(PowerCycles);
+      }
+      if (powerOnHours_ != null) {
+        size += _single_powerOnHours_codec.CalculateSizeWithTag(PowerOnHours);
+      }
+      if (unsafeShutdowns_ != null) {
+        size += _single_unsafeShutdowns_codec.CalculateSizeWithTag(UnsafeShutdowns);
+      }
+      if (mediaAndDataIntegrityErrors_ != null) {
+        size += _single_mediaAndDataIntegrityErrors_codec.CalculateSizeWithTag(MediaAndDataIntegrityErrors);
+      }
+      if (numberOfErrorInfoLogEntries_ != null) {
+        size += _single_numberOfErrorInfoLogEntries_codec.CalculateSizeWithTag(NumberOfErrorInfoLogEntries);
+      }
+      if (warningCompositeTemperatureTime_ != null) {
+        size += _single_warningCompositeTemperatureTime_codec.CalculateSizeWithTag(WarningCompositeTemperatureTime);
+      }
+      if (criticalCompositeTemperatureTime_ != null) {
+        size += _single_criticalCompositeTemperatureTime_codec.CalculateSizeWithTag(CriticalCompositeTemperatureTime);
+      }
+      if (temperatureSensor1_ != null) {
+        size += _single_temperatureSensor1_codec.CalculateSizeWithTag(TemperatureSensor1);
+      }
+      if (temperatureSensor2_ != null) {
+        size += _single_temperatureSensor2_codec.CalculateSizeWithTag(TemperatureSensor2);
+      }
+      if (temperatureSensor3_ != null) {
+        size += _single_temperatureSensor3_codec.CalculateSizeWithTag(TemperatureSensor3);
+      }
+      if (temperatureSensor4_ != null) {
+        size += _single_temperatureSensor4_codec.CalculateSizeWithTag(TemperatureSensor4);
+      }
+      if (temperatureSensor5_ != null) {
+        size += _single_temperatureSensor5_codec.CalculateSizeWithTag(TemperatureSensor5);
+      }
+      if (temperatureSensor6_ != null) {
+        size += _single_temperatureSensor6_codec.CalculateSizeWithTag(TemperatureSensor6);
+      }
+      if (temperatureSensor7_ != null) {
+        size += _single_temperatureSensor7_codec.CalculateSizeWithTag(TemperatureSensor7);
+      }
+      if (temperatureSensor8_ != null) {
+        size += _single_temperatureSensor8_codec.CalculateSizeWithTag(TemperatureSensor8);
+      }
+      if (thermalMgmtTemperature1TransitionCount_ != null) {
+        size += _single_thermalMgmtTemperature1TransitionCount_codec.CalculateSizeWithTag(ThermalMgmtTemperature1TransitionCount);
+      }
+      if (thermalMgmtTemperature2TransitionCount_ != null) {
+        size += _single_thermalMgmtTemperature2TransitionCount_codec.CalculateSizeWithTag(ThermalMgmtTemperature2TransitionCount);
+      }
+      if (totalTimeForThermalMgmtTemperature1_ != null) {
+        size += _single_totalTimeForThermalMgmtTemperature1_codec.CalculateSizeWithTag(TotalTimeForThermalMgmtTemperature1);
+      }
+      if (totalTimeForThermalMgmtTemperature2_ != null) {
+        size += _single_totalTimeForThermalMgmtTemperature2_codec.CalculateSizeWithTag(TotalTimeForThermalMgmtTemperature2);
+      }
+      if (criticalWarning_ != null) {
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(CriticalWarning);
+      }
+      if (enduranceGroupCriticalWarningSummary_ != null) {
+        size += 2 + pb::CodedOutputStream.ComputeMessageSize(EnduranceGroupCriticalWarningSummary);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(NvmeHealthInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.compositeTemperature_ != null) {
+        if (compositeTemperature_ == null || other.CompositeTemperature != 0) {
+          CompositeTemperature = other.CompositeTemperature;
+        }
+      }
+      if (other.availableSpare_ != null) {
+        if (availableSpare_ == null || other.AvailableSpare != 0) {
+          AvailableSpare = other.AvailableSpare;
+        }
+      }
+      if (other.availableSpareThreshold_ != null) {
+        if (availableSpareThreshold_ == null || other.AvailableSpareThreshold != 0) {
+          AvailableSpareThreshold = other.AvailableSpareThreshold;
+        }
+      }
+      if (other.percentageUsed_ != null) {
+        if (percentageUsed_ == null || other.PercentageUsed != 0) {
+          PercentageUsed = other.PercentageUsed;
+        }
+      }
+      if (other.dataUnitRead_ != null) {
+        if (dataUnitRead_ == null || other.DataUnitRead != pb::ByteString.Empty) {
+          DataUnitRead = other.DataUnitRead;
+        }
+      }
+      if (other.dataUnitWritten_ != null) {
+        if (dataUnitWritten_ == null || other.DataUnitWritten != pb::ByteString.Empty) {
+          DataUnitWritten = other.DataUnitWritten;
+        }
+      }
+      if (other.hostReadCommands_ != null) {
+        if (hostReadCommands_ == null || other.HostReadCommands != pb::ByteString.Empty) {
+          HostReadCommands = other.HostReadCommands;
+        }
+      }
+      if (other.hostWrittenCommands_ != null) {
+        if (hostWrittenCommands_ == null || other.HostWrittenCommands != pb::ByteString.Empty) {
+          HostWrittenCommands = other.HostWrittenCommands;
+        }
+      }
+      if (other.controllerBusyTime_ != null) {
+        if (controllerBusyTime_ == null || other.ControllerBusyTime != pb::ByteString.Empty) {
+          ControllerBusyTime = other.ControllerBusyTime;
+        }
+      }
+      if (other.powerCycles_ != null) {
+        if (powerCycles_ == null || other.PowerCycles != pb::ByteString.Empty) {
+          PowerCycles = other.PowerCycles;
+        }
+      }
+      if (other.powerOnHours_ != null) {
+        if (powerOnHours_ == null || other.PowerOnHours != pb::ByteString.Empty) {
+          PowerOnHours = other.PowerOnHours;
+        }
+      }
+      if (other.unsafeShutdowns_ != null) {
+        if (unsafeShutdowns_ == null || other.UnsafeShutdowns != pb::ByteString.Empty) {
+          UnsafeShutdowns = other.UnsafeShutdowns;
+        }
+      }
+      if (other.mediaAndDataIntegrityErrors_ != null) {
+        if (mediaAndDataIntegrityErrors_ == null || other.MediaAndDataIntegrityErrors != pb::ByteString.Empty) {
+          MediaAndDataIntegrityErrors = other.MediaAndDataIntegrityErrors;
+        }
+      }
+      if (other.numberOfErrorInfoLogEntries_ != null) {
+        if (numberOfErrorInfoLogEntries_ == null || other.NumberOfErrorInfoLogEntries != pb::ByteString.Empty) {
+          NumberOfErrorInfoLogEntries = other.NumberOfErrorInfoLogEntries;
+        }
+      }
+      if (other.warningCompositeTemperatureTime_ != null) {
+        if (warningCompositeTemperatureTime_ == null || other.WarningCompositeTemperatureTime != 0) {
+          WarningCompositeTemperatureTime = other.WarningCompositeTemperatureTime;
+        }
+      }
+      if (other.criticalCompositeTemperatureTime_ != null) {
+        if (criticalCompositeTemperatureTime_ == null || other.CriticalCompositeTemperatureTime != 0) {
+          CriticalCompositeTemperatureTime = other.CriticalCompositeTemperatureTime;
+        }
+      }
+      if (other.temperatureSensor1_ != null) {
+        if (temperatureSensor1_ == null || other.TemperatureSensor1 != 0) {
+          TemperatureSensor1 = other.TemperatureSensor1;
+        }
+      }
+      if (other.temperatureSensor2_ != null) {
+        if (temperatureSensor2_ == null || other.TemperatureSensor2 != 0) {
+          TemperatureSensor2 = other.TemperatureSensor2;
+        }
+      }
+      if (other.temperatureSensor3_ != null) {
+        if (temperatureSensor3_ == null || other.TemperatureSensor3 != 0) {
+          TemperatureSensor3 = other.TemperatureSensor3;
+        }
+      }
+      if (other.temperatureSensor4_ != null) {
+        if (temperatureSensor4_ == null || other.TemperatureSensor4 != 0) {
+          TemperatureSensor4 = other.TemperatureSensor4;
+        }
+      }
+      if (other.temperatureSensor5_ != null) {
+        if (temperatureSensor5_ == null || other.TemperatureSensor5 != 0) {
+          TemperatureSensor5 = other.TemperatureSensor5;
+        }
+      }
+      if (other.temperatureSensor6_ != null) {
+        if (temperatureSensor6_ == null || other.TemperatureSensor6 != 0) {
+          TemperatureSensor6 = other.TemperatureSensor6;
+        }
+      }
+      if (other.temperatureSensor7_ != null) {
+        if (temperatureSensor7_ == null || other.TemperatureSensor7 != 0) {
+          TemperatureSensor7 = other.TemperatureSensor7;
+        }
+      }
+      if (other.temperatureSensor8_ != null) {
+        if (temperatureSensor8_ == null || other.TemperatureSensor8 != 0) {
+          TemperatureSensor8 = other.TemperatureSensor8;
+        }
+      }
+      if (other.thermalMgmtTemperature1TransitionCount_ != null) {
+        if (thermalMgmtTemperature1TransitionCount_ == null || other.ThermalMgmtTemperature1TransitionCount != 0) {
+          ThermalMgmtTemperature1TransitionCount = other.ThermalMgmtTemperature1TransitionCount;
+        }
+      }
+      if (other.thermalMgmtTemperature2TransitionCount_ != null) {
+        if (thermalMgmtTemperature2TransitionCount_ == null || other.ThermalMgmtTemperature2TransitionCount != 0) {
+          ThermalMgmtTemperature2TransitionCount = other.ThermalMgmtTemperature2TransitionCount;
+        }
+      }
+      if (other.totalTimeForThermalMgmtTemperature1_ != null) {
+        if (totalTimeForThermalMgmtTemperature1_ == null || other.TotalTimeForThermalMgmtTemperature1 != 0) {
+          TotalTimeForThermalMgmtTemperature1 = other.TotalTimeForThermalMgmtTemperature1;
+        }
+      }
+      if (other.totalTimeForThermalMgmtTemperature2_ != null) {
+        if (totalTimeForThermalMgmtTemperature2_ == null || other.TotalTimeForThermalMgmtTemperature2 != 0) {
+          TotalTimeForThermalMgmtTemperature2 = other.TotalTimeForThermalMgmtTemperature2;
+        }
+      }
+      if (other.criticalWarning_ != null) {
+        if (criticalWarning_ == null) {
+          CriticalWarning = new global::Torritix.GalveVex.TelemetryData.NvmeCriticalWarning();
+        }
+        CriticalWarning.MergeFrom(other.CriticalWarning);
+      }
+      if (other.enduranceGroupCriticalWarningSummary_ != null) {
+        if (enduranceGroupCriticalWarningSummary_ == null) {
+          EnduranceGroupCriticalWarningSummary = new global::Torritix.GalveVex.TelemetryData.NvmeEnduranceGroupCriticalWarningSummary();
+        }
+        EnduranceGroupCriticalWarningSummary.MergeFrom(other.EnduranceGroupCriticalWarningSummary);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            int? value = _single_compositeTemperature_codec.Read(ref input);
+            if (compositeTemperature_ == null || value != 0) {
+              CompositeTemperature = value;
+            }
+            break;
+          }
+          case 18: {
+            uint? value = _single_availableSpare_codec.Read(ref input);
+            if (availableSpare_ == null || value != 0) {
+              AvailableSpare = value;
+            }
+            break;
+          }
+          case 26: {
+            uint? value = _single_availableSpareThreshold_codec.Read(ref input);
+            if (availableSpareThreshold_ == null || value != 0) {
+              AvailableSpareThreshold = value;
+            }
+            break;
+          }
+          case 34: {
+            uint? value = _single_percentageUsed_codec.Read(ref input);
+            if (percentageUsed_ == null || value != 0) {
+              PercentageUsed = value;
+            }
+            break;
+          }
+          case 42: {
+            pb::ByteString value = _single_dataUnitRead_codec.Read(ref input);
+            if (dataUnitRead_ == null || value != pb::ByteString.Empty) {
+              DataUnitRead = value;
+            }
+            break;
+          }
+          case 50: {
+            pb::ByteString value = _single_dataUnitWritten_codec.Read(ref input);
+            if (dataUnitWritten_ == null || value != pb::ByteString.Empty) {
+              DataUnitWritten = value;
+            }
+            break;
+          }
+          case 58: {
+            pb::ByteString value = _single_hostReadCommands_codec.Read(ref input);
+            if (hostReadCommands_ == null || value != pb::ByteString.Empty) {
+              HostReadCommands = value;
+            }
+            break;
+          }
+          case 66: {
+            pb::ByteString value = _single_hostWrittenCommands_codec.Read(ref input);
+            if (hostWrittenCommands_ == null || value != pb::ByteString.Empty) {
+              HostWrittenCommands = value;
+            }
+            break;
+          }
+          case 74: {
+            pb::ByteString value = _single_controllerBusyTime_codec.Read(ref input);
+            if (controllerBusyTime_ == null || value != pb::ByteString.Empty) {
+              ControllerBusyTime = value;
+            }
+            break;
+          }
+          case 82: {
+            pb::ByteString value = _single_powerCycles_codec.Read(ref input);
+            if (powerCycles_ == null || value != pb::ByteString.Empty) {
+              PowerCycles = value;
+            }
+            break;
+          }
+          case 90: {
+            pb::ByteString value = _single_powerOnHours_codec.Read(ref input);
+            if (powerOnHours_ == null || value != pb::ByteString.Empty) {
+              PowerOnHours = value;
+            }
+            break;
+          }
+          case 98: {
+            pb::ByteString value = _single_unsafeShutdowns_codec.Read(ref input);
+            if (unsafeShutdowns_ == null || value != pb::ByteString.Empty) {
+              UnsafeShutdowns = value;
+            }
+            break;
+          }
+          case 106: {
+            pb::ByteString value = _single_mediaAndDataIntegrityErrors_codec.Read(ref input);
+            if (mediaAndDataIntegrityErrors_ == null || value != pb::ByteString.Empty) {
+              MediaAndDataIntegrityErrors = value;
+            }
+            break;
+          }
+          case 114: {
+            pb::ByteString value = _single_numberOfErrorInfoLogEntries_codec.Read(ref input);
+            if (numberOfErrorInfoLogEntries_ == null || value != pb::ByteString.Empty) {
+              NumberOfErrorInfoLogEntries = value;
+            }
+            break;
+          }
+          case 122: {
+            uint? value = _single_warningCompositeTemperatureTime_codec.Read(ref input);
+            if (warningCompositeTemperatureTime_ == null || value != 0) {
+              WarningCompositeTemperatureTime = value;
+            }
+            break;
+          }
+          case 130: {
+            uint? value = _single_criticalCompositeTemperatureTime_codec.Read(ref input);
+            if (criticalCompositeTemperatureTime_ == null || value != 0) {
+              CriticalCompositeTemperatureTime = value;
+            }
+            break;
+          }
+          case 138: {
+            int? value = _single_temperatureSensor1_codec.Read(ref input);
+            if (temperatureSensor1_ == null || value != 0) {
+              TemperatureSensor1 = value;
+            }
+            break;
+          }
+          case 146: {
+            int? value = _single_temperatureSensor2_codec.Read(ref input);
+            if (temperatureSensor2_ == null || value != 0) {
+              TemperatureSensor2 = value;
+            }
+            break;
+          }
+          case 154: {
+            int? value = _single_temperatureSensor3_codec.Read(ref input);
+            if (temperatureSensor3_ == null || value != 0) {
+              TemperatureSensor3 = value;
+            }
+            break;
+          }
+          case 162: {
+            int? value = _single_temperatureSensor4_codec.Read(ref input);
+            if (temperatureSensor4_ == null || value != 0) {
+              TemperatureSensor4 = value;
+            }
+            break;
+          }
+          case 170: {
+            int? value = _single_temperatureSensor5_codec.Read(ref input);
+            if (temperatureSensor5_ == null || value != 0) {
+              TemperatureSensor5 = value;
+            }
+            break;
+          }
+          case 178: {
+            int? value = _single_temperatureSensor6_codec.Read(ref input);
+            if (temperatureSensor6_ == null || value != 0) {
+              TemperatureSensor6 = value;
+            }
+            break;
+          }
+          case 186: {
+            int? value = _single_temperatureSensor7_codec.Read(ref input);
+            if (temperatureSensor7_ == null || value != 0) {
+              TemperatureSensor7 = value;
+            }
+            break;
+          }
+          case 194: {
+            int? value = _single_temperatureSensor8_codec.Read(ref input);
+            if (temperatureSensor8_ == null || value != 0) {
+              TemperatureSensor8 = value;
+            }
+            break;
+          }
+          case 202: {
+            uint? value = _single_thermalMgmtTemperature1TransitionCount_codec.Read(ref input);
+            if (thermalMgmtTemperature1TransitionCount_ == null || value != 0) {
+              ThermalMgmtTemperature1TransitionCount = value;
+            }
+            break;
+          }
+          case 210: {
+            uint? value = _single_thermalMgmtTemperature2TransitionCount_codec.Read(ref input);
+            if (thermalMgmtTemperature2TransitionCount_ == null || value != 0) {
+              ThermalMgmtTemperature2TransitionCount = value;
+            }
+            break;
+          }
+          case 218: {
+            uint? value = _single_totalTimeForThermalMgmtTemperature1_codec.Read(ref input);
+            if (totalTimeForThermalMgmtTemperature1_ == null || value != 0) {
+              TotalTimeForThermalMgmtTemperature1 = value;
+            }
+            break;
+          }
+          case 226: {
+            uint? value = _single_totalTimeForThermalMgmtTemperature2_codec.Read(ref input);
+            if (totalTimeForThermalMgmtTemperature2_ == null || value != 0) {
+              TotalTimeForThermalMgmtTemperature2 = value;
+            }
+            break;
+          }
+          case 234: {
+            if (criticalWarning_ == null) {
+              CriticalWarning = new global::Torritix.GalveVex.TelemetryData.NvmeCriticalWarning();
+            }
+            input.ReadMessage(CriticalWarning);
+            break;
+          }
+          case 242: {
+            if (enduranceGroupCriticalWarningSummary_ == null) {
+              EnduranceGroupCriticalWarningSummary = new global::Torritix.GalveVex.TelemetryData.NvmeEnduranceGroupCriticalWarningSummary();
+            }
+            input.ReadMessage(EnduranceGroupCriticalWarningSummary);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class NvmeCustomizedHealthInfo : pb::IMessage<NvmeCustomizedHealthInfo>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<NvmeCustomizedHealthInfo> _parser = new pb::MessageParser<NvmeCustomizedHealthInfo>(() => new NvmeCustomizedHealthInfo());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<NvmeCustomizedHealthInfo> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torritix.GalveVex.TelemetryData.DiskSmartInfoReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public NvmeCustomizedHealthInfo() {
+    }
+
+    public NvmeCustomizedHealthInfo(NvmeCustomizedHealthInfo other) : this() {
+      WearLevelingCount = other.WearLevelingCount;
+      UsedReservedBlockCountWorstCaseComponent = other.UsedReservedBlockCountWorstCaseComponent;
+      UsedReservedBlockCountSsdTotal = other.UsedReservedBlockCountSsdTotal;
+      ReservedBlockCountSsdTotal = other.ReservedBlockCountSsdTotal;
+      MinimumTemperature = other.MinimumTemperature;
+      MaximumTemperature = other.MaximumTemperature;
+      TotalDataWrittenByController = other.TotalDataWrittenByController;
+      AccumulatedHostActiveIdleCounter = other.AccumulatedHostActiveIdleCounter;
+      AccumulatedNonOperationalPowerStateCounter = other.AccumulatedNonOperationalPowerStateCounter;
+      AbnormalInputVccVoltageCounter = other.AbnormalInputVccVoltageCounter;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public NvmeCustomizedHealthInfo Clone() {
+      return new NvmeCustomizedHealthInfo(this);
+    }
+
+    /// <summary>Field number for the "WearLevelingCount" field.</summary>
+    public const int WearLevelingCountFieldNumber = 1;
+    private static readonly pb::FieldCodec<uint?> _single_wearLevelingCount_codec = pb::FieldCodec.ForStructWrapper<uint>(10);
+    private uint? wearLevelingCount_;
+    public uint? WearLevelingCount {
+      get { return wearLevelingCount_; }
+      set {
+        wearLevelingCount_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "UsedReservedBlockCountWorstCaseComponent" field.</summary>
+    public const int UsedReservedBlockCountWorstCaseComponentFieldNumber = 2;
+    private static readonly pb::FieldCodec<uint?> _single_usedReservedBlockCountWorstCaseComponent_codec = pb::FieldCodec.ForStructWrapper<uint>(18);
+    private uint? usedReservedBlockCountWorstCaseComponent_;
+    public uint? UsedReservedBlockCountWorstCaseComponent {
+      get { return usedReservedBlockCountWorstCaseComponent_; }
+      set {
+        usedReservedBlockCountWorstCaseComponent_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "UsedReservedBlockCountSsdTotal" field.</summary>
+    public const int UsedReservedBlockCountSsdTotalFieldNumber = 3;
+    private static readonly pb::FieldCodec<uint?> _single_usedReservedBlockCountSsdTotal_codec = pb::FieldCodec.ForStructWrapper<uint>(26);
+    private uint? usedReservedBlockCountSsdTotal_;
+    public uint? UsedReservedBlockCountSsdTotal {
+      get { return usedReservedBlockCountSsdTotal_; }
+      set {
+        usedReservedBlockCountSsdTotal_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ReservedBlockCountSsdTotal" field.</summary>
+    public const int ReservedBlockCountSsdTotalFieldNumber = 4;
+    private static readonly pb::FieldCodec<uint?> _single_reservedBlockCountSsdTotal_codec = pb::FieldCodec.ForStructWrapper<uint>(34);
+    private uint? reservedBlockCountSsdTotal_;
+    public uint? ReservedBlockCountSsdTotal {
+      get { return reservedBlockCountSsdTotal_; }
+      set {
+        reservedBlockCountSsdTotal_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "MinimumTemperature" field.</summary>
+    public const int MinimumTemperatureFieldNumber = 5;
+    private static readonly pb::FieldCodec<uint?> _single_minimumTemperature_codec = pb::FieldCodec.ForStructWrapper<uint>(42);
+    private uint? minimumTemperature_;
+    public uint? MinimumTemperature {
+      get { return minimumTemperature_; }
+      set {
+        minimumTemperature_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "MaximumTemperature" field.</summary>
+    public const int MaximumTemperatureFieldNumber = 6;
+    private static readonly pb::FieldCodec<uint?> _single_maximumTemperature_codec = pb::FieldCodec.ForStructWrapper<uint>(50);
+    private uint? maximumTemperature_;
+    public uint? MaximumTemperature {
+      get { return maximumTemperature_; }
+      set {
+        maximumTemperature_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "TotalDataWrittenByController" field.</summary>
+    public const int TotalDataWrittenByControllerFieldNumber = 7;
+    private static readonly pb::FieldCodec<pb::ByteString> _single_totalDataWrittenByController_codec = pb::FieldCodec.ForClassWrapper<pb::ByteString>(58);
+    private pb::ByteString totalDataWrittenByController_;
+    public pb::ByteString TotalDataWrittenByController {
+      get { return totalDataWrittenByController_; }
+      set {
+        totalDataWrittenByController_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "AccumulatedHostActiveIdleCounter" field.</summary>
+    public const int AccumulatedHostActiveIdleCounterFieldNumber = 8;
+    private static readonly pb::FieldCodec<uint?> _single_accumulatedHostActiveIdleCounter_codec = pb::FieldCodec.ForStructWrapper<uint>(66);
+    private uint? accumulatedHostActiveIdleCounter_;
+    public uint? AccumulatedHostActiveIdleCounter {
+      get { return accumulatedHostActiveIdleCounter_; }
+      set {
+        accumulatedHostActiveIdleCounter_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "AccumulatedNonOperationalPowerStateCounter" field.</summary>
+    public const int AccumulatedNonOperationalPowerStateCounterFieldNumber = 9;
+    private static readonly pb::FieldCodec<uint?> _single_accumulatedNonOperationalPowerStateCounter_codec = pb::FieldCodec.ForStructWrapper<uint>(74);
+    private uint? accumulatedNonOperationalPowerStateCounter_;
+    public uint? AccumulatedNonOperationalPowerStateCounter {
+      get { return accumulatedNonOperationalPowerStateCounter_; }
+      set {
+        accumulatedNonOperationalPowerStateCounter_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "AbnormalInputVccVoltageCounter" field.</summary>
+    public const int AbnormalInputVccVoltageCounterFieldNumber = 10;
+    private static readonly pb::FieldCodec<uint?> _single_abnormalInputVccVoltageCounter_codec = pb::FieldCodec.ForStructWrapper<uint>(82);
+    private uint? abnormalInputVccVoltageCounter_;
+    public uint? AbnormalInputVccVoltageCounter {
+      get { return abnormalInputVccVoltageCounter_; }
+      set {
+        abnormalInputVccVoltageCounter_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as NvmeCustomizedHealthInfo);
+    }
+
+    public bool Equals(NvmeCustomizedHealthInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (WearLevelingCount != other.WearLevelingCount) return false;
+      if (UsedReservedBlockCountWorstCaseComponent != other.UsedReservedBlockCountWorstCaseComponent) return false;
+      if (UsedReservedBlockCountSsdTotal != other.UsedReservedBlockCountSsdTotal) return false;
+      if (ReservedBlockCountSsdTotal != other.ReservedBlockCountSsdTotal) return false;
+      if (MinimumTemperature != other.MinimumTemperature) return false;
+      if (MaximumTemperature != other.MaximumTemperature) return false;
+      if (TotalDataWrittenByController != other.TotalDataWrittenByController) return false;
+      if (AccumulatedHostActiveIdleCounter != other.AccumulatedHostActiveIdleCounter) return false;
+      if (AccumulatedNonOperationalPowerStateCounter != other.AccumulatedNonOperationalPowerStateCounter) return false;
+      if (AbnormalInputVccVoltageCounter != other.AbnormalInputVccVoltageCounter) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (wearLevelingCount_ != null) hash ^= WearLevelingCount.GetHashCode();
+      if (usedReservedBlockCountWorstCaseComponent_ != null) hash ^= UsedReservedBlockCountWorstCaseComponent.GetHashCode();
+      if (usedReservedBlockCountSsdTotal_ != null) hash ^= UsedReservedBlockCountSsdTotal.GetHashCode();
+      if (reservedBlockCountSsdTotal_ != null) hash ^= ReservedBlockCountSsdTotal.GetHashCode();
+      if (minimumTemperature_ != null) hash ^= MinimumTemperature.GetHashCode();
+      if (maximumTemperature_ != null) hash ^= MaximumTemperature.GetHashCode();
+      if (totalDataWrittenByController_ != null) hash ^= TotalDataWrittenByController.GetHashCode();
+      if (accumulatedHostActiveIdleCounter_ != null) hash ^= AccumulatedHostActiveIdleCounter.GetHashCode();
+      if (accumulatedNonOperationalPowerStateCounter_ != null) hash ^= AccumulatedNonOperationalPowerStateCounter.GetHashCode();
+      if (abnormalInputVccVoltageCounter_ != null) hash ^= AbnormalInputVccVoltageCounter.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (wearLevelingCount_ != null) {
+        _single_wearLevelingCount_codec.WriteTagAndValue(ref output, WearLevelingCount);
+      }
+      if (usedReservedBlockCountWorstCaseComponent_ != null) {
+        _single_usedReservedBlockCountWorstCaseComponent_codec.WriteTagAndValue(ref output, UsedReservedBlockCountWorstCaseComponent);
+      }
+      if (usedReservedBlockCountSsdTotal_ != null) {
+        _single_usedReservedBlockCountSsdTotal_codec.WriteTagAndValue(ref output, UsedReservedBlockCountSsdTotal);
+      }
+      if (reservedBlockCountSsdTotal_ != null) {
+        _single_reservedBlockCountSsdTotal_codec.WriteTagAndValue(ref output, ReservedBlockCountSsdTotal);
+      }
+      if (minimumTemperature_ != null) {
+        _single_minimumTemperature_codec.WriteTagAndValue(ref output, MinimumTemperature);
+      }
+      if (maximumTemperature_ != null) {
+        _single_maximumTemperature_codec.WriteTagAndValue(ref output, MaximumTemperature);
+      }
+      if (totalDataWrittenByController_ != null) {
+        _single_totalDataWrittenByController_codec.WriteTagAndValue(ref output, TotalDataWrittenByController);
+      }
+      if (accumulatedHostActiveIdleCounter_ != null) {
+        _single_accumulatedHostActiveIdleCounter_codec.WriteTagAndValue(ref output, AccumulatedHostActiveIdleCounter);
+      }
+      if (accumulatedNonOperationalPowerStateCounter_ != null) {
+        _single_accumulatedNonOperationalPowerStateCounter_codec.WriteTagAndValue(ref output, AccumulatedNonOperationalPowerStateCounter);
+      }
+      if (abnormalInputVccVoltageCounter_ != null) {
+        _single_abnormalInputVccVoltageCounter_codec.WriteTagAndValue(ref output, AbnormalInputVccVoltageCounter);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (wearLevelingCount_ != null) {
+        size += _single_wearLevelingCount_codec.CalculateSizeWithTag(WearLevelingCount);
+      }
+      if (usedReservedBlockCountWorstCaseComponent_ != null) {
+        size += _single_usedReservedBlockCountWorstCaseComponent_codec.CalculateSizeWithTag(UsedReservedBlockCountWorstCaseComponent);
+      }
+      if (usedReservedBlockCountSsdTotal_ != null) {
+        size += _single_usedReservedBlockCountSsdTotal_codec.CalculateSizeWithTag(UsedReservedBlockCountSsdTotal);
+      }
+      if (reservedBlockCountSsdTotal_ != null) {
+        size += _single_reservedBlockCountSsdTotal_codec.CalculateSizeWithTag(ReservedBlockCountSsdTotal);
+      }
+      if (minimumTemperature_ != null) {
+        size += _single_minimumTemperature_codec.CalculateSizeWithTag(MinimumTemperature);
+      }
+      if (maximumTemperature_ != null) {
+        size += _single_maximumTemperature_codec.CalculateSizeWithTag(MaximumTemperature);
+      }
+      if (totalDataWrittenByController_ != null) {
+        size += _single_totalDataWrittenByController_codec.CalculateSizeWithTag(TotalDataWrittenByController);
+      }
+      if (accumulatedHostActiveIdleCounter_ != null) {
+        size += _single_accumulatedHostActiveIdleCounter_codec.CalculateSizeWithTag(AccumulatedHostActiveIdleCounter);
+      }
+      if (accumulatedNonOperationalPowerStateCounter_ != null) {
+        size += _single_accumulatedNonOperationalPowerStateCounter_codec.CalculateSizeWithTag(AccumulatedNonOperationalPowerStateCounter);
+      }
+      if (abnormalInputVccVoltageCounter_ != null) {
+        size += _single_abnormalInputVccVoltageCounter_codec.CalculateSizeWithTag(AbnormalInputVccVoltageCounter);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(NvmeCustomizedHealthInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.wearLevelingCount_ != null) {
+        if (wearLevelingCount_ == null || other.WearLevelingCount != 0) {
+          WearLevelingCount = other.WearLevelingCount;
+        }
+      }
+      if (other.usedReservedBlockCountWorstCaseComponent_ != null) {
+        if (usedReservedBlockCountWorstCaseComponent_ == null || other.UsedReservedBlockCountWorstCaseComponent != 0) {
+          UsedReservedBlockCountWorstCaseComponent = other.UsedReservedBlockCountWorstCaseComponent;
+        }
+      }
+      if (other.usedReservedBlockCountSsdTotal_ != null) {
+        if (usedReservedBlockCountSsdTotal_ == null || other.UsedReservedBlockCountSsdTotal != 0) {
+          UsedReservedBlockCountSsdTotal = other.UsedReservedBlockCountSsdTotal;
+        }
+      }
+      if (other.reservedBlockCountSsdTotal_ != null) {
+        if (reservedBlockCountSsdTotal_ == null || other.ReservedBlockCountSsdTotal != 0) {
+          ReservedBlockCountSsdTotal = other.ReservedBlockCountSsdTotal;
+        }
+      }
+      if (other.minimumTemperature_ != null) {
+        if (minimumTemperature_ == null || other.MinimumTemperature != 0) {
+          MinimumTemperature = other.MinimumTemperature;
+        }
+      }
+      if (other.maximumTemperature_ != null) {
+        if (maximumTemperature_ == null || other.MaximumTemperature != 0) {
+          MaximumTemperature = other.MaximumTemperature;
+        }
+      }
+      if (other.totalDataWrittenByController_ != null) {
+        if (totalDataWrittenByController_ == null || other.TotalDataWrittenByController != pb::ByteString.Empty) {
+          TotalDataWrittenByController = other.TotalDataWrittenByController;
+        }
+      }
+      if (other.accumulatedHostActiveIdleCounter_ != null) {
+        if (accumulatedHostActiveIdleCounter_ == null || other.AccumulatedHostActiveIdleCounter != 0) {
+          AccumulatedHostActiveIdleCounter = other.AccumulatedHostActiveIdleCounter;
+        }
+      }
+      if (other.accumulatedNonOperationalPowerStateCounter_ != null) {
+        if (accumulatedNonOperationalPowerStateCounter_ == null || other.AccumulatedNonOperationalPowerStateCounter != 0) {
+          AccumulatedNonOperationalPowerStateCounter = other.AccumulatedNonOperationalPowerStateCounter;
+        }
+      }
+      if (other.abnormalInputVccVoltageCounter_ != null) {
+        if (abnormalInputVccVoltageCounter_ == null || other.AbnormalInputVccVoltageCounter != 0) {
+          AbnormalInputVccVoltageCounter = other.AbnormalInputVccVoltageCounter;
+        }
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            uint? value = _single_wearLevelingCount_codec.Read(ref input);
+            if (wearLevelingCount_ == null || value != 0) {
+              WearLevelingCount = value;
+            }
+            break;
+          }
+          case 18: {
+            uint? value = _single_usedReservedBlockCountWorstCaseComponent_codec.Read(ref input);
+            if (usedReservedBlockCountWorstCaseComponent_ == null || value != 0) {
+              UsedReservedBlockCountWorstCaseComponent = value;
+            }
+            break;
+          }
+          case 26: {
+            uint? value = _single_usedReservedBlockCountSsdTotal_codec.Read(ref input);
+            if (usedReservedBlockCountSsdTotal_ == null || value != 0) {
+              UsedReservedBlockCountSsdTotal = value;
+            }
+            break;
+          }
+          case 34: {
+            uint? value = _single_reservedBlockCountSsdTotal_codec.Read(ref input);
+            if (reservedBlockCountSsdTotal_ == null || value != 0) {
+              ReservedBlockCountSsdTotal = value;
+            }
+            break;
+          }
+          case 42: {
+            uint? value = _single_minimumTemperature_codec.Read(ref input);
+            if (minimumTemperature_ == null || value != 0) {
+              MinimumTemperature = value;
+            }
+            break;
+          }
+          case 50: {
+            uint? value = _single_maximumTemperature_codec.Read(ref input);
+            if (maximumTemperature_ == null || value != 0) {
+              MaximumTemperature = value;
+            }
+            break;
+          }
+          case 58: {
+            pb::ByteString value = _single_totalDataWrittenByController_codec.Read(ref input);
+            if (totalDataWrittenByController_ == null || value != pb::ByteString.Empty) {
+              TotalDataWrittenByController = value;
+            }
+            break;
+          }
+          case 66: {
+            uint? value = _single_accumulatedHostActiveIdleCounter_codec.Read(ref input);
+            if (accumulatedHostActiveIdleCounter_ == null || value != 0) {
+              AccumulatedHostActiveIdleCounter = value;
+            }
+            break;
+          }
+          case 74: {
+            uint? value = _single_accumulatedNonOperationalPowerStateCounter_codec.Read(ref input);
+            if (accumulatedNonOperationalPowerStateCounter_ == null || value != 0) {
+              AccumulatedNonOperationalPowerStateCounter = value;
+            }
+            break;
+          }
+          case 82: {
+            uint? value = _single_abnormalInputVccVoltageCounter_codec.Read(ref input);
+            if (abnormalInputVccVoltageCounter_ == null || value != 0) {
+              AbnormalInputVccVoltageCounter = value;
+            }
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed partial class SmartNvmeDeviceInfo : pb::IMessage<SmartNvmeDeviceInfo>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<SmartNvmeDeviceInfo> _parser = new pb::MessageParser<SmartNvmeDeviceInfo>(() => new SmartNvmeDeviceInfo());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<SmartNvmeDeviceInfo> Parser { get { return _parser; } }
+
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Torritix.GalveVex.TelemetryData.DiskSmartInfoReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    public SmartNvmeDeviceInfo() {
+    }
+
+    public SmartNvmeDeviceInfo(SmartNvmeDeviceInfo other) : this() {
+      healthInfo_ = other.healthInfo_ != null ? other.healthInfo_.Clone() : null;
+      customizedHealthInfo_ = other.customizedHealthInfo_ != null ? other.customizedHealthInfo_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    public SmartNvmeDeviceInfo Clone() {
+      return new SmartNvmeDeviceInfo(this);
+    }
+
+    /// <summary>Field number for the "HealthInfo" field.</summary>
+    public const int HealthInfoFieldNumber = 1;
+    private global::Torritix.GalveVex.TelemetryData.NvmeHealthInfo healthInfo_;
+    public global::Torritix.GalveVex.TelemetryData.NvmeHealthInfo HealthInfo {
+      get { return healthInfo_; }
+      set {
+        healthInfo_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CustomizedHealthInfo" field.</summary>
+    public const int CustomizedHealthInfoFieldNumber = 2;
+    private global::Torritix.GalveVex.TelemetryData.NvmeCustomizedHealthInfo customizedHealthInfo_;
+    public global::Torritix.GalveVex.TelemetryData.NvmeCustomizedHealthInfo CustomizedHealthInfo {
+      get { return customizedHealthInfo_; }
+      set {
+        customizedHealthInfo_ = value;
+      }
+    }
+
+    public override bool Equals(object other) {
+      return Equals(other as SmartNvmeDeviceInfo);
+    }
+
+    public bool Equals(SmartNvmeDeviceInfo other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(HealthInfo, other.HealthInfo)) return false;
+      if (!object.Equals(CustomizedHealthInfo, other.CustomizedHealthInfo)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    public override int GetHashCode() {
+      int hash = 1;
+      if (healthInfo_ != null) hash ^= HealthInfo.GetHashCode();
+      if (customizedHealthInfo_ != null) hash ^= CustomizedHealthInfo.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (healthInfo_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(HealthInfo);
+      }
+      if (customizedHealthInfo_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(CustomizedHealthInfo);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    public int CalculateSize() {
+      int size = 0;
+      if (healthInfo_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(HealthInfo);
+      }
+      if (customizedHealthInfo_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(CustomizedHealthInfo);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    public void MergeFrom(SmartNvmeDeviceInfo other) {
+      if (other == null) {
+        return;
+      }
+      if (other.healthInfo_ != null) {
+        if (healthInfo_ == null) {
+          HealthInfo = new global::Torritix.GalveVex.TelemetryData.NvmeHealthInfo();
+        }
+        HealthInfo.MergeFrom(other.HealthInfo);
+      }
+      if (other.customizedHealthInfo_ != null) {
+        if (customizedHealthInfo_ == null) {
+          CustomizedHealthInfo = new global::Torritix.GalveVex.TelemetryData.NvmeCustomizedHealthInfo();
+        }
+        CustomizedHealthInfo.MergeFrom(other.CustomizedHealthInfo);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            if (healthInfo_ == null) {
+              HealthInfo = new global::Torritix.GalveVex.TelemetryData.NvmeHealthInfo();
+            }
+            input.ReadMessage(HealthInfo);
+            break;
+          }
+          case 18: {
+            if (customizedHealthInfo_ == null) {
+              CustomizedHealthInfo = new global::Torritix.GalveVex.TelemetryData.NvmeCustomizedHealthInfo();
+            }
+            input.ReadMessage(CustomizedHealthInfo);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  #endregion
 }
 
 #endregion Designer generated code

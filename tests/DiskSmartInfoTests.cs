@@ -1,3 +1,4 @@
+using System.Linq;
 using Google.Protobuf;
 using Xunit;
 
@@ -34,6 +35,30 @@ namespace Torritix.GalveVex.TelemetryData.Tests {
       var back = RoundTrip.Check(smart);
       Assert.Equal(311, back.HealthInfo.CompositeTemperature);
       Assert.False(back.HealthInfo.CriticalWarning.LowAvailableSpace);
+    }
+
+    [Fact]
+    public void NestedMessages_MergeFieldByField_AndCloneDeep() {
+      var smart = new SmartNvmeDeviceInfo { HealthInfo = new NvmeHealthInfo { CompositeTemperature = 311, AvailableSpare = 100 } };
+      var update = new SmartNvmeDeviceInfo { HealthInfo = new NvmeHealthInfo { PercentageUsed = 7, AvailableSpare = 90 } };
+      var fromBytes = smart.Clone();
+      fromBytes.MergeFrom(update.ToByteArray());
+      smart.MergeFrom(update);
+      foreach (var merged in new[] { smart, fromBytes }) {
+        Assert.Equal(311, merged.HealthInfo.CompositeTemperature);
+        Assert.Equal(90u, merged.HealthInfo.AvailableSpare);
+        Assert.Equal(7u, merged.HealthInfo.PercentageUsed);
+      }
+
+      var controller = new NvmeDeviceIdControllerData { Version = new NvmeVersion { Major = 1 } };
+      controller.PowerStateDesc.Add(new NvmePowerStateDesc { MaxPower = 835 });
+      var copy = controller.Clone();
+      copy.Version.Major = 2;
+      copy.PowerStateDesc[0].MaxPower = 8;
+      copy.MergeFrom(controller);
+      Assert.Equal(1u, controller.Version.Major);
+      Assert.Equal(835u, controller.PowerStateDesc[0].MaxPower);
+      Assert.Equal(new uint?[] { 8, 835 }, copy.PowerStateDesc.Select(p => p.MaxPower));
     }
   }
 }

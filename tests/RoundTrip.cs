@@ -6,7 +6,7 @@ namespace Torritix.GalveVex.TelemetryData.Tests {
   /// <summary>The caller's round trips: bytes and back, JSON and back.</summary>
   static class RoundTrip {
     public static T Check<T>(T record) where T : IMessage<T>, new() {
-      var parser = new MessageParser<T>(() => new T());
+      var parser = (MessageParser<T>)record.Descriptor.Parser;
       var fromBytes = parser.ParseFrom(record.ToByteArray());
       Assert.Equal(record, fromBytes);
       var json = JsonFormatter.Default.Format(record);

@@ -34,7 +34,7 @@ namespace Torritix.GalveVex.TelemetryData
           return new NvmeDeviceSelfTestOptions(this);
         }
 
-        /// <summary>Field number for the "supportOnlyOneDevice" field.</summary>
+        /// <summary>Field number for the "SupportOnlyOneDevice" field.</summary>
         public const int SupportOnlyOneDeviceFieldNumber = 1;
         private bool? supportOnlyOneDevice_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -176,7 +176,7 @@ namespace Torritix.GalveVex.TelemetryData
           return new NvmeHostControlledThermalMgmtAttributes(this);
         }
 
-        /// <summary>Field number for the "supportHostControlledThermalMgmt" field.</summary>
+        /// <summary>Field number for the "SupportHostControlledThermalMgmt" field.</summary>
         public const int SupportHostControlledThermalMgmtFieldNumber = 1;
         private bool? supportHostControlledThermalMgmt_;
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute, global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

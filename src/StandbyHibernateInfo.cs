@@ -6,7 +6,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using sys = global::System;
 using scg = global::System.Collections.Generic;
-using Google.Protobuf.WellKnownTypes;
 
 namespace Torritix.GalveVex.TelemetryData {
 

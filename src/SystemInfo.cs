@@ -18,7 +18,7 @@ public sealed class SystemInfo : pb::IMessage<SystemInfo>
   private pb::UnknownFieldSet _unknownFields;
 
   /// <summary>
-  /// Field number for the "BIOSVersion" field.
+  /// Field number for the "BiosVersion" field.
   /// </summary>
   public const int BiosVersionFieldNumber = 1;
   private static readonly pb::FieldCodec<string> _single_biosVersion_codec = pb::FieldCodec.ForClassWrapper<string>(10U);

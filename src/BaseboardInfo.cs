@@ -597,7 +597,7 @@ namespace Torritix.GalveVex.TelemetryData {
             break;
           case 10: {
             string value = _single_bootMode_codec.Read(ref input);
-            if (bootMode_ != null && !(value != "")) {
+            if (bootMode_ != null && value == "") {
               continue;
             }
             BootMode = value;
@@ -613,7 +613,7 @@ namespace Torritix.GalveVex.TelemetryData {
           }
           case 26: {
             string value = _single_manufacturer_codec.Read(ref input);
-            if (manufacturer_ != null && !(value != "")) {
+            if (manufacturer_ != null && value == "") {
               continue;
             }
             Manufacturer = value;
@@ -621,7 +621,7 @@ namespace Torritix.GalveVex.TelemetryData {
           }
           case 34: {
             string value = _single_name_codec.Read(ref input);
-            if (name_ != null && !(value != "")) {
+            if (name_ != null && value == "") {
               continue;
             }
             Name = value;
@@ -629,7 +629,7 @@ namespace Torritix.GalveVex.TelemetryData {
           }
           case 42: {
             string value = _single_version_codec.Read(ref input);
-            if (version_ != null && !(value != "")) {
+            if (version_ != null && value == "") {
               continue;
             }
             Version = value;
@@ -637,7 +637,7 @@ namespace Torritix.GalveVex.TelemetryData {
           }
           case 50: {
             string value = _single_serialNumber_codec.Read(ref input);
-            if (serialNumber_ != null && !(value != "")) {
+            if (serialNumber_ != null && value == "") {
               continue;
             }
             SerialNumber = value;
@@ -697,7 +697,7 @@ namespace Torritix.GalveVex.TelemetryData {
           }
           case 114: {
             string value = _single_baseboardEPPID_codec.Read(ref input);
-            if (baseboardEPPID_ != null && !(value != "")) {
+            if (baseboardEPPID_ != null && value == "") {
               continue;
             }
             BaseboardEPPID = value;
@@ -705,7 +705,7 @@ namespace Torritix.GalveVex.TelemetryData {
           }
           case 122: {
             string value = _single_baseboardPPID_codec.Read(ref input);
-            if (baseboardPPID_ != null && !(value != "")) {
+            if (baseboardPPID_ != null && value == "") {
               continue;
             }
             BaseboardPPID = value;

@@ -798,7 +798,7 @@ namespace Torritix.GalveVex.TelemetryData
             if (MaximumTransmissionUnitInBytes != other.MaximumTransmissionUnitInBytes) return false;
             if (MaxTransmitSpeedInBitsPerSecond != other.MaxTransmitSpeedInBitsPerSecond) return false;
             if (MaxReceiveSpeedInBitsPerSecond != other.MaxReceiveSpeedInBitsPerSecond) return false;
-            if (this.PhysicalMedium != other.PhysicalMedium) return false;
+            if (PhysicalMedium != other.PhysicalMedium) return false;
             if (ConnectionStatus != other.ConnectionStatus) return false;
             if (DHCPEnabled != other.DHCPEnabled) return false;
             if (IPv4Address != other.IPv4Address) return false;
@@ -828,7 +828,7 @@ namespace Torritix.GalveVex.TelemetryData
             if (SpeedInMbps != other.SpeedInMbps) return false;
             if (RadioOn != other.RadioOn) return false;
             if (BytesTotal != other.BytesTotal) return false;
-            if (this.PowerStatus != other.PowerStatus) return false;
+            if (PowerStatus != other.PowerStatus) return false;
             if (BytesReceived != other.BytesReceived) return false;
             if (BytesSent != other.BytesSent) return false;
             if (!capability_.Equals(other.capability_)) return false;
@@ -857,7 +857,7 @@ namespace Torritix.GalveVex.TelemetryData
             if (maximumTransmissionUnitInBytes_.HasValue) hash ^= MaximumTransmissionUnitInBytes.GetHashCode();
             if (maxTransmitSpeedInBitsPerSecond_.HasValue) hash ^= MaxTransmitSpeedInBitsPerSecond.GetHashCode();
             if (maxReceiveSpeedInBitsPerSecond_.HasValue) hash ^= MaxReceiveSpeedInBitsPerSecond.GetHashCode();
-            if (this.PhysicalMedium != default(PhysicalMedium)) hash ^= this.PhysicalMedium.GetHashCode();
+            if (PhysicalMedium != PhysicalMedium.Unknown) hash ^= PhysicalMedium.GetHashCode();
             if (connectionStatus_.HasValue) hash ^= ConnectionStatus.GetHashCode();
             if (dHCPEnabled_.HasValue) hash ^= DHCPEnabled.GetHashCode();
             if (iPv4Address_ != null) hash ^= IPv4Address.GetHashCode();
@@ -887,7 +887,7 @@ namespace Torritix.GalveVex.TelemetryData
             if (speedInMbps_.HasValue) hash ^= SpeedInMbps.GetHashCode();
             if (radioOn_.HasValue) hash ^= RadioOn.GetHashCode();
             if (bytesTotal_.HasValue) hash ^= BytesTotal.GetHashCode();
-            if (this.PowerStatus != default(PowerStatus)) hash ^= this.PowerStatus.GetHashCode();
+            if (PowerStatus != PowerStatus.UnknownPowerStatus) hash ^= PowerStatus.GetHashCode();
             if (bytesReceived_.HasValue) hash ^= BytesReceived.GetHashCode();
             if (bytesSent_.HasValue) hash ^= BytesSent.GetHashCode();
             hash ^= capability_.GetHashCode();
@@ -932,10 +932,10 @@ namespace Torritix.GalveVex.TelemetryData
             if (maximumTransmissionUnitInBytes_.HasValue) _single_maximumTransmissionUnitInBytes_codec.WriteTagAndValue(ref output, MaximumTransmissionUnitInBytes);
             if (maxTransmitSpeedInBitsPerSecond_.HasValue) _single_maxTransmitSpeedInBitsPerSecond_codec.WriteTagAndValue(ref output, MaxTransmitSpeedInBitsPerSecond);
             if (maxReceiveSpeedInBitsPerSecond_.HasValue) _single_maxReceiveSpeedInBitsPerSecond_codec.WriteTagAndValue(ref output, MaxReceiveSpeedInBitsPerSecond);
-            if (this.PhysicalMedium != default(PhysicalMedium))
+            if (PhysicalMedium != PhysicalMedium.Unknown)
             {
                 output.WriteRawTag(152, 1);
-                output.WriteEnum((int)this.PhysicalMedium);
+                output.WriteEnum((int)PhysicalMedium);
             }
             if (connectionStatus_.HasValue) _single_connectionStatus_codec.WriteTagAndValue(ref output, ConnectionStatus);
             if (dHCPEnabled_.HasValue) _single_dHCPEnabled_codec.WriteTagAndValue(ref output, DHCPEnabled);
@@ -974,10 +974,10 @@ namespace Torritix.GalveVex.TelemetryData
             if (speedInMbps_.HasValue) _single_speedInMbps_codec.WriteTagAndValue(ref output, SpeedInMbps);
             if (radioOn_.HasValue) _single_radioOn_codec.WriteTagAndValue(ref output, RadioOn);
             if (bytesTotal_.HasValue) _single_bytesTotal_codec.WriteTagAndValue(ref output, BytesTotal);
-            if (this.PowerStatus != default(PowerStatus))
+            if (PowerStatus != PowerStatus.UnknownPowerStatus)
             {
                 output.WriteRawTag(136, 3);
-                output.WriteEnum((int)this.PowerStatus);
+                output.WriteEnum((int)PowerStatus);
             }
             if (bytesReceived_.HasValue) _single_bytesReceived_codec.WriteTagAndValue(ref output, BytesReceived);
             if (bytesSent_.HasValue) _single_bytesSent_codec.WriteTagAndValue(ref output, BytesSent);
@@ -1010,7 +1010,7 @@ namespace Torritix.GalveVex.TelemetryData
             if (maximumTransmissionUnitInBytes_.HasValue) size += _single_maximumTransmissionUnitInBytes_codec.CalculateSizeWithTag(MaximumTransmissionUnitInBytes);
             if (maxTransmitSpeedInBitsPerSecond_.HasValue) size += _single_maxTransmitSpeedInBitsPerSecond_codec.CalculateSizeWithTag(MaxTransmitSpeedInBitsPerSecond);
             if (maxReceiveSpeedInBitsPerSecond_.HasValue) size += _single_maxReceiveSpeedInBitsPerSecond_codec.CalculateSizeWithTag(MaxReceiveSpeedInBitsPerSecond);
-            if (this.PhysicalMedium != default(PhysicalMedium)) size += 2 + CodedOutputStream.ComputeEnumSize((int)this.PhysicalMedium);
+            if (PhysicalMedium != PhysicalMedium.Unknown) size += 2 + CodedOutputStream.ComputeEnumSize((int)PhysicalMedium);
             if (connectionStatus_.HasValue) size += _single_connectionStatus_codec.CalculateSizeWithTag(ConnectionStatus);
             if (dHCPEnabled_.HasValue) size += _single_dHCPEnabled_codec.CalculateSizeWithTag(DHCPEnabled);
             if (iPv4Address_ != null) size += _single_iPv4Address_codec.CalculateSizeWithTag(IPv4Address);
@@ -1040,7 +1040,7 @@ namespace Torritix.GalveVex.TelemetryData
             if (speedInMbps_.HasValue) size += _single_speedInMbps_codec.CalculateSizeWithTag(SpeedInMbps);
             if (radioOn_.HasValue) size += _single_radioOn_codec.CalculateSizeWithTag(RadioOn);
             if (bytesTotal_.HasValue) size += _single_bytesTotal_codec.CalculateSizeWithTag(BytesTotal);
-            if (this.PowerStatus != default(PowerStatus)) size += 2 + CodedOutputStream.ComputeEnumSize((int)this.PowerStatus);
+            if (PowerStatus != PowerStatus.UnknownPowerStatus) size += 2 + CodedOutputStream.ComputeEnumSize((int)PowerStatus);
             if (bytesReceived_.HasValue) size += _single_bytesReceived_codec.CalculateSizeWithTag(BytesReceived);
             if (bytesSent_.HasValue) size += _single_bytesSent_codec.CalculateSizeWithTag(BytesSent);
             size += capability_.CalculateSize(_repeated_capability_codec);
@@ -1083,7 +1083,7 @@ namespace Torritix.GalveVex.TelemetryData
             if (other.maximumTransmissionUnitInBytes_.HasValue && (!maximumTransmissionUnitInBytes_.HasValue || other.MaximumTransmissionUnitInBytes != 0)) MaximumTransmissionUnitInBytes = other.MaximumTransmissionUnitInBytes;
             if (other.maxTransmitSpeedInBitsPerSecond_.HasValue && (!maxTransmitSpeedInBitsPerSecond_.HasValue || other.MaxTransmitSpeedInBitsPerSecond != 0L)) MaxTransmitSpeedInBitsPerSecond = other.MaxTransmitSpeedInBitsPerSecond;
             if (other.maxReceiveSpeedInBitsPerSecond_.HasValue && (!maxReceiveSpeedInBitsPerSecond_.HasValue || other.MaxReceiveSpeedInBitsPerSecond != 0L)) MaxReceiveSpeedInBitsPerSecond = other.MaxReceiveSpeedInBitsPerSecond;
-            if (other.PhysicalMedium != default(PhysicalMedium)) this.PhysicalMedium = other.PhysicalMedium;
+            if (other.PhysicalMedium != PhysicalMedium.Unknown) PhysicalMedium = other.PhysicalMedium;
             if (other.connectionStatus_.HasValue && (!connectionStatus_.HasValue || other.ConnectionStatus != false)) ConnectionStatus = other.ConnectionStatus;
             if (other.dHCPEnabled_.HasValue && (!dHCPEnabled_.HasValue || other.DHCPEnabled != false)) DHCPEnabled = other.DHCPEnabled;
             if (other.iPv4Address_ != null && (iPv4Address_ == null || other.IPv4Address != "")) IPv4Address = other.IPv4Address;
@@ -1127,7 +1127,7 @@ namespace Torritix.GalveVex.TelemetryData
             if (other.speedInMbps_.HasValue && (!speedInMbps_.HasValue || other.SpeedInMbps != 0L)) SpeedInMbps = other.SpeedInMbps;
             if (other.radioOn_.HasValue && (!radioOn_.HasValue || other.RadioOn != false)) RadioOn = other.RadioOn;
             if (other.bytesTotal_.HasValue && (!bytesTotal_.HasValue || other.BytesTotal != 0L)) BytesTotal = other.BytesTotal;
-            if (other.PowerStatus != default(PowerStatus)) this.PowerStatus = other.PowerStatus;
+            if (other.PowerStatus != PowerStatus.UnknownPowerStatus) PowerStatus = other.PowerStatus;
             if (other.bytesReceived_.HasValue && (!bytesReceived_.HasValue || other.BytesReceived != 0L)) BytesReceived = other.BytesReceived;
             if (other.bytesSent_.HasValue && (!bytesSent_.HasValue || other.BytesSent != 0L)) BytesSent = other.BytesSent;
             capability_.Add(other.capability_);
@@ -1264,7 +1264,7 @@ namespace Torritix.GalveVex.TelemetryData
                     }
                     case 152:
                     {
-                        this.PhysicalMedium = (PhysicalMedium)input.ReadEnum();
+                        PhysicalMedium = (PhysicalMedium)input.ReadEnum();
                         break;
                     }
                     case 162:
@@ -1447,7 +1447,7 @@ namespace Torritix.GalveVex.TelemetryData
                     }
                     case 392:
                     {
-                        this.PowerStatus = (PowerStatus)input.ReadEnum();
+                        PowerStatus = (PowerStatus)input.ReadEnum();
                         break;
                     }
                     case 402:

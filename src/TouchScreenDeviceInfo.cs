@@ -4,7 +4,6 @@
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
-using sys = global::System;
 using scg = global::System.Collections.Generic;
 namespace Torritix.GalveVex.TelemetryData {
 

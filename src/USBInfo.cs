@@ -6,7 +6,6 @@ using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 
-using wkt = global::Google.Protobuf.WellKnownTypes;
 
 namespace Torritix.GalveVex.TelemetryData
 {
